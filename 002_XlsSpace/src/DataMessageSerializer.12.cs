@@ -17,7 +17,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 		// starts with. Example: id 300 goes out as header 0x08 (field 1, varint), then 0xAC 0x02.
 		if (id != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
 		string hp = value.hp;
@@ -87,7 +87,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -99,7 +99,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int aiEnraged = value.ai_enraged;
 		if (aiEnraged != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(aiEnraged, writer);
 		}
 		string lv = value.lv;
@@ -250,7 +250,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 					// The token bounds the packed run by its length prefix. EndSubItem must pair
 					// with StartSubItem, or the next field is read from the wrong position.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						skills.Add(reader.ReadInt32());
 					}
@@ -403,19 +403,19 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int npcType = value.npc_type;
 		if (npcType != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(npcType, writer);
 		}
 		int mapId = value.map_id;
 		if (mapId != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
 		}
 		int posId = value.pos_id;
 		if (posId != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(posId, writer);
 		}
 		int rotation = value.rotation;
@@ -423,13 +423,13 @@ public sealed partial class DataMessageSerializer : TypeModel
 		// compared with 2 bytes for 90.
 		if (rotation != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(rotation, writer);
 		}
 		int monsterLooks = value.monster_looks;
 		if (monsterLooks != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(monsterLooks, writer);
 		}
 		string name = value.name;
@@ -467,7 +467,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int isServer = value.is_server;
 		if (isServer != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(isServer, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -689,7 +689,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int mapId = value.map_id;
 		if (mapId != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
 		}
 		// refresh_pos is written like skills: one varint header per element, and nothing at all
@@ -703,7 +703,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 				while (posEnumerator.MoveNext())
 				{
 					int current = posEnumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -715,13 +715,13 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int refreshCd = value.refresh_cd;
 		if (refreshCd != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(refreshCd, writer);
 		}
 		int refreshCount = value.refresh_count;
 		if (refreshCount != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(refreshCount, writer);
 		}
 		// refresh_monsterlook follows the same rule as refresh_pos but under field 5. Element
@@ -735,7 +735,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 				while (lookEnumerator.MoveNext())
 				{
 					int current = lookEnumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -747,7 +747,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int refreshMonsterability = value.refresh_monsterability;
 		if (refreshMonsterability != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(refreshMonsterability, writer);
 		}
 		// Null and empty refresh_arg are both omitted and read back as the instance's starting
@@ -761,13 +761,13 @@ public sealed partial class DataMessageSerializer : TypeModel
 		int isServerAi = value.is_server_ai;
 		if (isServerAi != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(isServerAi, writer);
 		}
 		int monsterType = value.monster_type;
 		if (monsterType != (0))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(monsterType, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -809,7 +809,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 				if (reader.WireType == (ProtoBuf.WireType.String))
 				{
 					ProtoBuf.SubItemToken posToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						refreshPos.Add(reader.ReadInt32());
 					}
@@ -859,7 +859,7 @@ public sealed partial class DataMessageSerializer : TypeModel
 				if (reader.WireType == (ProtoBuf.WireType.String))
 				{
 					ProtoBuf.SubItemToken lookToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						refreshMonsterlook.Add(reader.ReadInt32());
 					}

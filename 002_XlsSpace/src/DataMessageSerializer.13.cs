@@ -200,9 +200,9 @@ using System.Collections.Generic;
 							{
 								if (c != 4)
 								{
+									List<int> f;
 									if (c != 5)
 									{
-										List<int> f;
 										if (c != 6)
 										{
 											List<float> g;

@@ -100,14 +100,14 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		if (sid != 0) {
 			// A header byte is (field << 3) | wire type, so field 1 as varint is 0x08 and field 2
 			// is 0x10.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Varint size grows with the value: 300 takes 2 bytes (0xAC 0x02). A negative int32
 			// takes 10 bytes because it is sign-extended to 64 bits.
 			ProtoWriter.WriteInt32(sid, writer);
 		}
 		int amount = obj.amount;
 		if (amount != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(amount, writer);
 		}
 		// Unknown fields kept from reading are written after the known ones, so they always come
@@ -225,13 +225,13 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		List<int> skillList = obj.skill_list;
 		if (skillList != null) {
 			foreach (int skill in skillList) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(skill, writer);
 			}
 		}
@@ -272,7 +272,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// HasSubValue stays true while bytes remain inside the packed block. The
 						// block's length prefix therefore decides how many ids are read.
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 							list.Add(reader.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, reader);
@@ -364,7 +364,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int skillId = obj.skill_id;
 		if (skillId != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillId, writer);
 		}
 		string name = obj.name;
@@ -377,7 +377,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int icon = obj.icon;
 		if (icon != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(icon, writer);
 		}
 		string desc = obj.desc;
@@ -390,13 +390,13 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		List<int> itemList = obj.itemlist;
 		if (itemList != null) {
 			foreach (int itemId in itemList) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(itemId, writer);
 			}
 		}
 		int showItem = obj.showitem;
 		if (showItem != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(showItem, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -450,7 +450,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 									} while (reader.TryReadFieldHeader(value));
 								} else {
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+									while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 										list.Add(reader.ReadInt32());
 									}
 									ProtoReader.EndSubItem(token, reader);
@@ -571,7 +571,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int skillId = obj.skill_id;
 		if (skillId != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(skillId, writer);
 		}
 		string name = obj.name;
@@ -597,7 +597,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int icon = obj.icon;
 		if (icon != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(icon, writer);
 		}
 		List<XlsSpace.skill.Neigong.Item.Struct6> effects = obj.effect;
@@ -613,7 +613,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int school = obj.school;
 		if (school != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(school, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -294,6 +294,7 @@ public sealed partial class DataMessageSerializer : global::ProtoBuf.Meta.TypeMo
 					if (item == null)
 					{
 						item = new List<float>();
+						instance.camera_offset = item;
 					}
 					// A repeated float may arrive packed, as one length-delimited block, or
 					// unpacked, as one Fixed32 field per value. Both forms are accepted, so data

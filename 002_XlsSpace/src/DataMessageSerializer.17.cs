@@ -83,19 +83,19 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header byte is (field << 3) | wire type, so field 1 as a varint is 0x08 and id =
             // 5 encodes as 08 05. A negative int32 is sign-extended and takes 10 bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
         }
         int ratio = obj.ratio;
         if (ratio != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(ratio, dest);
         }
         int mustDamage = obj.must_damage;
         if (mustDamage != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mustDamage, dest);
         }
         // Unknown fields captured at read time are written after the known fields.
@@ -275,19 +275,19 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
         int skill_id = obj.skill_id;
         if (skill_id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(skill_id, dest);
         }
         int summon_id = obj.summon_id;
         if (summon_id != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(summon_id, dest);
         }
         int summon_type = obj.summon_type;
         if (summon_type != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(summon_type, dest);
         }
         string args = obj.args;
@@ -479,7 +479,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
         int id = obj.id;
         if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
         }
         string name = obj.name;
@@ -497,7 +497,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
         int icon = obj.icon;
         if (icon != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(icon, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -773,13 +773,13 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
         int cd = obj.cd;
         if (cd != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(cd, dest);
         }
         int val = obj.val;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -865,7 +865,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
         int mapId = obj.map_id;
         if (mapId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mapId, dest);
         }
         string name = obj.name;
@@ -887,7 +887,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
                     int current = enumerator.Current;
                     // Field 3 is supply_big and field 4 is supply; they must stay distinct for the
                     // reader to route the values.
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -901,7 +901,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -978,7 +978,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // HasSubValue turns false at the end of the packed block, so an empty
                         // block adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             supplyBig.Add(source.ReadInt32());
                         }
@@ -1014,7 +1014,7 @@ public sealed partial class DataMessageSerializer : ProtoBuf.Meta.TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Values from several packed blocks or mixed encodings all append in
                         // stream order.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             supply.Add(source.ReadInt32());
                         }

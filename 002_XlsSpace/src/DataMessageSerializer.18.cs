@@ -130,7 +130,7 @@ public sealed partial class DataMessageSerializer : TypeModel
         // followed by 0x01.
         if (__pbn__id != default)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__id, dest);
         }
         // Null and empty strings are both omitted, so a reader cannot tell them apart.
@@ -182,19 +182,19 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__task_id = obj.task_id;
         if (__pbn__task_id != default)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__task_id, dest);
         }
         int __pbn__groupid = obj.groupid;
         if (__pbn__groupid != default)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__groupid, dest);
         }
         int __pbn__type = obj.type;
         if (__pbn__type != default)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__type, dest);
         }
         if((obj.name ?? "") != "")
@@ -206,7 +206,7 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__needlv = obj.needlv;
         if (__pbn__needlv != default)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__needlv, dest);
         }
         // limiit_time travels as a string, unlike the numeric fields around it, so its content is
@@ -220,25 +220,25 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__pretask = obj.pretask;
         if (__pbn__pretask != default)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__pretask, dest);
         }
         int __pbn__nexttask = obj.nexttask;
         if (__pbn__nexttask != default)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__nexttask, dest);
         }
         int __pbn__rewardid = obj.rewardid;
         if (__pbn__rewardid != default)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__rewardid, dest);
         }
         int __pbn__total_degree = obj.total_degree;
         if (__pbn__total_degree != default)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__total_degree, dest);
         }
         if((obj.desc ?? "") != "")
@@ -256,7 +256,7 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__rewardicon = obj.rewardicon;
         if (__pbn__rewardicon != default)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__rewardicon, dest);
         }
         if((obj.condition ?? "") != "")
@@ -268,13 +268,13 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__clear_degree = obj.clear_degree;
         if (__pbn__clear_degree != default)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__clear_degree, dest);
         }
         int __pbn__stable = obj.stable;
         if (__pbn__stable != default)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__stable, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -418,37 +418,37 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__reward_id = obj.reward_id;
         if (__pbn__reward_id != default)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__reward_id, dest);
         }
         int __pbn__Exp = obj.Exp;
         if (__pbn__Exp != default)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__Exp, dest);
         }
         int __pbn__Coin = obj.Coin;
         if (__pbn__Coin != default)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__Coin, dest);
         }
         int __pbn__Gold = obj.Gold;
         if (__pbn__Gold != default)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__Gold, dest);
         }
         int __pbn__Master = obj.Master;
         if (__pbn__Master != default)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__Master, dest);
         }
         int __pbn__HuoYue = obj.HuoYue;
         if (__pbn__HuoYue != default)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__HuoYue, dest);
         }
         // A null RewardItem and an empty one both write nothing, so the two read back alike.
@@ -459,7 +459,7 @@ public sealed partial class DataMessageSerializer : TypeModel
                 // Values are written unpacked, with one header per element, so [5, 300] becomes
                 // 0x38 0x05 0x38 0xAC 0x02. The reader takes both this and the packed form, so
                 // data written either way stays readable.
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -508,7 +508,7 @@ public sealed partial class DataMessageSerializer : TypeModel
                         // Packed form: one length-delimited field holds bare varints. For example,
                         // [5, 300] packed is 0x3A 0x03 0x05 0xAC 0x02. Here 0x3A is field 7 with
                         // wire type 2, and 0x03 is the payload length.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             __pbn__RewardItem.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(packedToken, source);
                     }
@@ -588,19 +588,19 @@ public sealed partial class DataMessageSerializer : TypeModel
         int __pbn__rtid = obj.rtid;
         if (__pbn__rtid != default)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__rtid, dest);
         }
         int __pbn__ratio = obj.ratio;
         if (__pbn__ratio != default)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__ratio, dest);
         }
         int __pbn__item = obj.item;
         if (__pbn__item != default)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__item, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -8,7 +8,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
    /// whose runtime type matches the key, since every case uses a direct cast and a mismatch throws
    /// InvalidCastException before anything is written.
    /// </summary>
-   protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+   protected override void Serialize(int key, object value, ProtoWriter dest) {
       // Keys follow the order of the type list this model was built from, not any numbering stored
       // in the tables. Inserting, removing or reordering a type shifts every key after it, so the
       // switch and whatever produces the keys have to change together or values will be cast to

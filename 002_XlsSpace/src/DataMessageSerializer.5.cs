@@ -72,7 +72,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		if (id != 0) {
 			// The header byte is (1 << 3) | 0 = 8. A negative id is written as a 10-byte varint
 			// because Int32 is sign-extended to 64 bits.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		string desc = obj.desc;
@@ -84,12 +84,12 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int imageId = obj.image_id;
 		if (imageId != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(imageId, writer);
 		}
 		int @free = obj.free;
 		if (@free != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(@free, writer);
 		}
 		// Captured unknown fields go after the known ones. Their position relative to known fields
@@ -235,7 +235,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		string name = obj.name;
@@ -247,17 +247,17 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int target = obj.target;
 		if (target != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(target, writer);
 		}
 		int need = obj.need;
 		if (need != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(need, writer);
 		}
 		int icon = obj.icon;
 		if (icon != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(icon, writer);
 		}
 		string desc = obj.desc;
@@ -270,24 +270,24 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		// Field 7 carries cost1. The local name does not match the member it reads.
 		int cost = obj.cost1;
 		if (cost != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cost, writer);
 		}
 		int cost2 = obj.cost2;
 		if (cost2 != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cost2, writer);
 		}
 		int price = obj.price;
 		if (price != 0) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(price, writer);
 		}
 		int ctype = obj.ctype;
 		if (ctype != 0) {
 			// Field 10 gives a header of (10 << 3) | 0 = 80, which still fits in one varint byte.
 			// Field numbers up to 15 keep one-byte headers.
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ctype, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -494,7 +494,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		// Values are written unpacked, each with its own header 16, that is (2 << 3) | 0. For
@@ -505,7 +505,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 			List<int>.Enumerator enumerator = itemlist.GetEnumerator();
 			while (enumerator.MoveNext()) {
 				int current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
 			}
 		}
@@ -553,7 +553,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// HasSubValue turns false at the end of the packed block, so an empty
 						// block adds nothing.
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 							list.Add(reader.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, reader);
@@ -647,7 +647,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		string name = obj.name;
@@ -659,12 +659,12 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int icon = obj.icon;
 		if (icon != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(icon, writer);
 		}
 		int icon_big = obj.icon_big;
 		if (icon_big != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(icon_big, writer);
 		}
 		string desc = obj.desc;
@@ -690,7 +690,7 @@ public sealed partial class DataMessageSerializer : TypeModel {
 		}
 		int maxamount = obj.maxamount;
 		if (maxamount != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxamount, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -1,4 +1,4 @@
-using XlsSpace.item.Weapon;
+using XlsSpace.item;
 
 using System;
 using ProtoBuf;

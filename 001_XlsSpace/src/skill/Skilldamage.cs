@@ -50,12 +50,12 @@ namespace XlsSpace.skill
             private float _damage_data_rate;
             private string _damage_data_add = "";
             private string _damage_data_final_rate = "";
-            private readonly List<Item.HitBuffEntry> _hitbuff_list = new List<Item.HitBuffEntry>();
+            private readonly List<Item.Struct10> _hitbuff_list = new List<Item.Struct10>();
             private int _break_level;
             private int _hitback_level;
             private int _target_num_limit;
             private float _damage_hate_ratio;
-            private readonly List<Item.SelfBuffEntry> _selfbuff_list = new List<Item.SelfBuffEntry>();
+            private readonly List<Item.Struct15> _selfbuff_list = new List<Item.Struct15>();
             private readonly List<int> _target_type = new List<int>();
             /// <summary>
             /// TwosComplement writes a plain varint, so a negative value takes ten bytes on the
@@ -142,7 +142,7 @@ namespace XlsSpace.skill
             /// list order, and duplicates are kept.
             /// </summary>
             [ProtoMember(10, Name = @"hitbuff_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public List<Item.HitBuffEntry> hitbuff_list
+            public List<Item.Struct10> hitbuff_list
             {
                 get { return _hitbuff_list; }
             }
@@ -175,7 +175,7 @@ namespace XlsSpace.skill
                 set { _damage_hate_ratio = value; }
             }
             [ProtoMember(15, Name = @"selfbuff_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public List<Item.SelfBuffEntry> selfbuff_list
+            public List<Item.Struct15> selfbuff_list
             {
                 get { return _selfbuff_list; }
             }
@@ -197,7 +197,7 @@ namespace XlsSpace.skill
             /// message name, not a tag, so renaming the C# class does not affect the wire.
             /// </summary>
             [Serializable, ProtoContract(Name = @"Struct10")]
-            public class HitBuffEntry : IExtensible
+            public class Struct10 : IExtensible
             {
                 private IExtension extensionObject;
                 private int _id;
@@ -223,10 +223,10 @@ namespace XlsSpace.skill
             }
             /// <summary>
             /// The contract name Struct15 matches the tag of selfbuff_list. It adds must_damage at
-            /// tag 3, which HitBuffEntry lacks.
+            /// tag 3, which Struct10 lacks.
             /// </summary>
             [Serializable, ProtoContract(Name = @"Struct15")]
-            public class SelfBuffEntry : IExtensible
+            public class Struct15 : IExtensible
             {
                 private IExtension extensionObject;
                 private int _id;

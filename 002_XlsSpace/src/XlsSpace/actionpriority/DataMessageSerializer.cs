@@ -1,5 +1,3 @@
-namespace XlsSpace.actionpriority
-{
 
   using global::System;
   using global::System.Collections.Generic;
@@ -22,7 +20,7 @@ namespace XlsSpace.actionpriority
     /// keep pointing at the same type for the life of the model. Renumbering or inserting a case in
     /// the middle moves every later type onto a different reader.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
       // Keys run without gaps from 0 to 139, one per table type and one per row or nested struct
       // type. A new table needs both its table and its Item type added, with the keys the model
@@ -188,4 +186,3 @@ namespace XlsSpace.actionpriority
       }
     }
   }
-}
