@@ -7,10 +7,10 @@ namespace PBMessage
     {
 
         /// <summary>
-        /// Required TwosComplement. A negative pid or status costs ten bytes on the wire.
+        /// Required ZigZag. A small negative pid or status stays short on the wire (-1 is one byte).
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.ZigZag)]
         public int pid
         {
             get { return _pid; }
@@ -21,7 +21,7 @@ namespace PBMessage
         /// is required.
         /// </summary>
         private int _iStatus;
-        [ProtoMember(2, IsRequired = true, Name = @"iStatus", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name = @"iStatus", DataFormat = DataFormat.ZigZag)]
         public int iStatus
         {
             get { return _iStatus; }

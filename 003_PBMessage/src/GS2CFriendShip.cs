@@ -11,14 +11,14 @@ namespace PBMessage
         /// the payload.
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name=@"pid", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"pid", DataFormat = DataFormat.ZigZag)]
         public int pid
         {
             get { return _pid; }
             set { _pid = value; }
         }
         private int _iFrdShip;
-        [ProtoMember(2, IsRequired = true, Name=@"iFrdShip", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name=@"iFrdShip", DataFormat = DataFormat.ZigZag)]
         public int iFrdShip
         {
             get { return _iFrdShip; }

@@ -8,17 +8,17 @@ namespace PBMessage
     {
         /// <summary>
         /// Field numbers and data formats must match the sending side. Renumbering or switching
-        /// TwosComplement to ZigZag misreads every value already on the wire.
+        /// ZigZag to TwosComplement misreads every value already on the wire.
         /// </summary>
         private int _iVerifyFlag;
-        [ProtoMember(1, IsRequired = true, Name=@"iVerifyFlag", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"iVerifyFlag", DataFormat = DataFormat.ZigZag)]
         public int iVerifyFlag
         {
             get { return _iVerifyFlag; }
             set { _iVerifyFlag = value; }
         }
         private int _iOptionsFlag;
-        [ProtoMember(2, IsRequired = true, Name=@"iOptionsFlag", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name=@"iOptionsFlag", DataFormat = DataFormat.ZigZag)]
         public int iOptionsFlag
         {
             get { return _iOptionsFlag; }

@@ -7,11 +7,11 @@ namespace PBMessage
     {
 
         /// <summary>
-        /// ZigZag here differs from the TwosComplement pid in the other messages. A sender using
-        /// the other format would decode, for example, 1 as -1.
+        /// TwosComplement here differs from the ZigZag pid of GS2CFriendShip or GS2CAddShield. A
+        /// reader using the other format would decode, for example, 1 as -1.
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
         public int pid
         {
             get { return _pid; }

@@ -9,11 +9,11 @@ namespace PBMessage
     {
 
         /// <summary>
-        /// Every field in this message uses ZigZag, unlike the TwosComplement messages beside it.
-        /// For example, -1 encodes as 1 and fits one byte, where twos complement takes ten.
+        /// Every int field in this message uses TwosComplement, unlike the ZigZag messages beside
+        /// it. For example, -1 takes ten bytes, where ZigZag would encode it as 1 in one byte.
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
         public int pid
         {
             get { return _pid; }
@@ -25,7 +25,7 @@ namespace PBMessage
         /// from "not sent", and a partial update leaves iOnline at 0.
         /// </summary>
         private int _iOnline;
-        [ProtoMember(2, IsRequired = false, Name = @"iOnline", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(2, IsRequired = false, Name = @"iOnline", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int iOnline
         {
@@ -50,7 +50,7 @@ namespace PBMessage
         /// Optional like iOnline: an iShape of 0 is not written, and an absent iShape stays 0.
         /// </summary>
         private int _iShape;
-        [ProtoMember(4, IsRequired = false, Name = @"iShape", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(4, IsRequired = false, Name = @"iShape", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int iShape
         {
@@ -100,7 +100,7 @@ namespace PBMessage
             /// Entries are read in wire order. Nothing here removes duplicate pids.
             /// </summary>
             private int _pid;
-            [ProtoMember(1, IsRequired = true, Name=@"pid", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(1, IsRequired = true, Name=@"pid", DataFormat = DataFormat.ZigZag)]
             public int pid
             {
                 get { return _pid; }
@@ -118,7 +118,7 @@ namespace PBMessage
                 set { _sName = value; }
             }
             private int _iShape;
-            [ProtoMember(3, IsRequired = true, Name=@"iShape", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(3, IsRequired = true, Name=@"iShape", DataFormat = DataFormat.ZigZag)]
             public int iShape
             {
                 get { return _iShape; }
@@ -132,7 +132,7 @@ namespace PBMessage
                 set { _sDesc = value; }
             }
             private int _iGrade;
-            [ProtoMember(5, IsRequired = true, Name=@"iGrade", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(5, IsRequired = true, Name=@"iGrade", DataFormat = DataFormat.ZigZag)]
             public int iGrade
             {
                 get { return _iGrade; }
@@ -150,11 +150,11 @@ namespace PBMessage
                 set { _badge = value; }
             }
             /// <summary>
-            /// Unlike GS2CFrdOftenUpdate.iOnline, this is required TwosComplement, so 0 is sent
+            /// Unlike GS2CFrdOftenUpdate.iOnline, this is required ZigZag, so 0 is sent
             /// explicitly.
             /// </summary>
             private int _iOnline;
-            [ProtoMember(7, IsRequired = true, Name=@"iOnline", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(7, IsRequired = true, Name=@"iOnline", DataFormat = DataFormat.ZigZag)]
             public int iOnline
             {
                 get { return _iOnline; }
@@ -178,14 +178,14 @@ namespace PBMessage
         /// the names, decide which value lands where.
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.ZigZag)]
         public int pid
         {
             get { return _pid; }
             set { _pid = value; }
         }
         private int _iGrade;
-        [ProtoMember(2, IsRequired = true, Name = @"iGrade", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name = @"iGrade", DataFormat = DataFormat.ZigZag)]
         public int iGrade
         {
             get { return _iGrade; }
@@ -202,14 +202,14 @@ namespace PBMessage
             set { _sName = value; }
         }
         private int _iShape;
-        [ProtoMember(4, IsRequired = true, Name = @"iShape", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(4, IsRequired = true, Name = @"iShape", DataFormat = DataFormat.ZigZag)]
         public int iShape
         {
             get { return _iShape; }
             set { _iShape = value; }
         }
         private int _iOnline;
-        [ProtoMember(5, IsRequired = true, Name = @"iOnline", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(5, IsRequired = true, Name = @"iOnline", DataFormat = DataFormat.ZigZag)]
         public int iOnline
         {
             get { return _iOnline; }
@@ -238,7 +238,7 @@ namespace PBMessage
         /// removal.
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.ZigZag)]
         public int pid
         {
             get { return _pid; }
@@ -257,7 +257,7 @@ namespace PBMessage
         /// messages.
         /// </summary>
         private int _pid;
-        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.ZigZag)]
         public int pid
         {
             get { return _pid; }
@@ -295,7 +295,7 @@ namespace PBMessage
         /// empty list writes nothing.
         /// </summary>
         private readonly List<int> _tShieldList = new List<int>();
-        [ProtoMember(1, Name = @"tShieldList", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, Name = @"tShieldList", DataFormat = DataFormat.ZigZag)]
         public List<int> tShieldList
         {
             get { return _tShieldList; }
@@ -333,7 +333,7 @@ namespace PBMessage
             /// if sent, goes to the extension object.
             /// </summary>
             private int _pid;
-            [ProtoMember(1, IsRequired = true, Name=@"pid", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(1, IsRequired = true, Name=@"pid", DataFormat = DataFormat.ZigZag)]
             public int pid
             {
                 get { return _pid; }
@@ -347,7 +347,7 @@ namespace PBMessage
                 set { _sName = value; }
             }
             private int _iShape;
-            [ProtoMember(3, IsRequired = true, Name=@"iShape", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(3, IsRequired = true, Name=@"iShape", DataFormat = DataFormat.ZigZag)]
             public int iShape
             {
                 get { return _iShape; }
@@ -361,7 +361,7 @@ namespace PBMessage
                 set { _sDesc = value; }
             }
             private int _iGrade;
-            [ProtoMember(5, IsRequired = true, Name=@"iGrade", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(5, IsRequired = true, Name=@"iGrade", DataFormat = DataFormat.ZigZag)]
             public int iGrade
             {
                 get { return _iGrade; }

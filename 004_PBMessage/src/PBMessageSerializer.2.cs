@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 
 
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Merges one PlayerAoiInfo from the current message or sub-item into instance, or into a new
@@ -842,7 +842,7 @@ public sealed class PBMessageSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each list element is read into a fresh object (null instance). Elements
                     // never merge with each other or with earlier entries.
-                    PBMessage.baseaoi.BuffInfo buffInfo = Read(null, source);
+                    PBMessage.baseaoi.BuffInfo buffInfo = Read((PBMessage.baseaoi.BuffInfo)null, source);
                     ProtoReader.EndSubItem(token, source);
                     // Elements are appended in wire order, so list order matches the order the
                     // writer enumerated them.

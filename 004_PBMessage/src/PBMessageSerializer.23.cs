@@ -3,7 +3,7 @@
 /// extension data. Each Read loops over field headers until the reader returns zero, so fields may
 /// arrive in any order and a repeated scalar field keeps the last value.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// The target object is created only when the first field is seen, or after the loop if the

@@ -245,7 +245,7 @@ sealed public partial class PBMessageSerializer : TypeModel {
 
 
         /// <summary>
-        /// eLogincode is always written as field 1, including OK, which encodes as value 0.
+        /// eLogincode is always written as field 1, including SUCCEED, which encodes as value 0.
         /// </summary>
         private static void Write(PBMessage.GS2CLoginCode instance, ProtoWriter dest) {
             PBMessage.GS2CLoginCode.Code num;
@@ -258,69 +258,69 @@ sealed public partial class PBMessageSerializer : TypeModel {
             // the last four codes jump to 0x65, 0x66, 0xFE and 0xFF. Both directions must list the
             // same pairs.
             switch (num) {
-                case PBMessage.GS2CLoginCode.Code.OK:
+                case PBMessage.GS2CLoginCode.Code.SUCCEED:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.PASSWORD_ERROR:
+                case PBMessage.GS2CLoginCode.Code.NOACCOUNT:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NAME_ERROR:
+                case PBMessage.GS2CLoginCode.Code.PSWERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.SEALED:
+                case PBMessage.GS2CLoginCode.Code.LOGINKEYERROR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.INVALID_SERVER:
+                case PBMessage.GS2CLoginCode.Code.OFFLINE:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NAME_DUPLICATE:
+                case PBMessage.GS2CLoginCode.Code.DCNETERROR:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NO_ROLE:
+                case PBMessage.GS2CLoginCode.Code.VERSIONERROR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.SHORTAGE_DIAMOND:
+                case PBMessage.GS2CLoginCode.Code.MAINTAINING:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.DEL_CROS_REPEAT:
+                case PBMessage.GS2CLoginCode.Code.BAN:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.REPEAT_SAVE:
+                case PBMessage.GS2CLoginCode.Code.BANLOGIN:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.OUT_MAXCHAR:
+                case PBMessage.GS2CLoginCode.Code.NOROLE:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.PROHIBIT:
+                case PBMessage.GS2CLoginCode.Code.ERRCMD:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NOSMALLID:
+                case PBMessage.GS2CLoginCode.Code.PLATEFORMERR:
                     ProtoWriter.WriteInt32(0x65, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.INVALID_CHANNEL:
+                case PBMessage.GS2CLoginCode.Code.PFNETERR:
                     ProtoWriter.WriteInt32(0x66, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.OTHER_ERROR:
+                case PBMessage.GS2CLoginCode.Code.NOACCOUNTSUCC:
                     // 0xFE (254) is over 127, so as a varint it takes two bytes, FE 01. Codes 0 to
                     // 0x66 fit in one byte.
                     ProtoWriter.WriteInt32(0xfe, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.ERRORCODE_MAXNUM:
+                case PBMessage.GS2CLoginCode.Code.NODEFINE:
                     ProtoWriter.WriteInt32(0xff, dest);
                     break;
 
@@ -355,67 +355,67 @@ sealed public partial class PBMessageSerializer : TypeModel {
                         int codeValue = source.ReadInt32();
                         switch (codeValue) {
                             case 0:
-                                code = PBMessage.GS2CLoginCode.Code.OK;
+                                code = PBMessage.GS2CLoginCode.Code.SUCCEED;
                                 break;
 
                             case 1:
-                                code = PBMessage.GS2CLoginCode.Code.PASSWORD_ERROR;
+                                code = PBMessage.GS2CLoginCode.Code.NOACCOUNT;
                                 break;
 
                             case 2:
-                                code = PBMessage.GS2CLoginCode.Code.NAME_ERROR;
+                                code = PBMessage.GS2CLoginCode.Code.PSWERROR;
                                 break;
 
                             case 3:
-                                code = PBMessage.GS2CLoginCode.Code.SEALED;
+                                code = PBMessage.GS2CLoginCode.Code.LOGINKEYERROR;
                                 break;
 
                             case 5:
-                                code = PBMessage.GS2CLoginCode.Code.INVALID_SERVER;
+                                code = PBMessage.GS2CLoginCode.Code.OFFLINE;
                                 break;
 
                             case 6:
-                                code = PBMessage.GS2CLoginCode.Code.NAME_DUPLICATE;
+                                code = PBMessage.GS2CLoginCode.Code.DCNETERROR;
                                 break;
 
                             case 7:
-                                code = PBMessage.GS2CLoginCode.Code.NO_ROLE;
+                                code = PBMessage.GS2CLoginCode.Code.VERSIONERROR;
                                 break;
 
                             case 8:
-                                code = PBMessage.GS2CLoginCode.Code.SHORTAGE_DIAMOND;
+                                code = PBMessage.GS2CLoginCode.Code.MAINTAINING;
                                 break;
 
                             case 9:
-                                code = PBMessage.GS2CLoginCode.Code.DEL_CROS_REPEAT;
+                                code = PBMessage.GS2CLoginCode.Code.BAN;
                                 break;
 
                             case 10:
-                                code = PBMessage.GS2CLoginCode.Code.REPEAT_SAVE;
+                                code = PBMessage.GS2CLoginCode.Code.BANLOGIN;
                                 break;
 
                             case 11:
-                                code = PBMessage.GS2CLoginCode.Code.OUT_MAXCHAR;
+                                code = PBMessage.GS2CLoginCode.Code.NOROLE;
                                 break;
 
                             case 12:
-                                code = PBMessage.GS2CLoginCode.Code.PROHIBIT;
+                                code = PBMessage.GS2CLoginCode.Code.ERRCMD;
                                 break;
 
                             case 0x65:
-                                code = PBMessage.GS2CLoginCode.Code.NOSMALLID;
+                                code = PBMessage.GS2CLoginCode.Code.PLATEFORMERR;
                                 break;
 
                             case 0x66:
-                                code = PBMessage.GS2CLoginCode.Code.INVALID_CHANNEL;
+                                code = PBMessage.GS2CLoginCode.Code.PFNETERR;
                                 break;
 
                             case 0xfe:
-                                code = PBMessage.GS2CLoginCode.Code.OTHER_ERROR;
+                                code = PBMessage.GS2CLoginCode.Code.NOACCOUNTSUCC;
                                 break;
 
                             case 0xff:
-                                code = PBMessage.GS2CLoginCode.Code.ERRORCODE_MAXNUM;
+                                code = PBMessage.GS2CLoginCode.Code.NODEFINE;
                                 break;
 
                             default:
@@ -449,67 +449,67 @@ sealed public partial class PBMessageSerializer : TypeModel {
         private static void Write(PBMessage.GS2CLoginCode.Code value, ProtoWriter dest) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value) {
-                case PBMessage.GS2CLoginCode.Code.OK:
+                case PBMessage.GS2CLoginCode.Code.SUCCEED:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.PASSWORD_ERROR:
+                case PBMessage.GS2CLoginCode.Code.NOACCOUNT:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NAME_ERROR:
+                case PBMessage.GS2CLoginCode.Code.PSWERROR:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.SEALED:
+                case PBMessage.GS2CLoginCode.Code.LOGINKEYERROR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.INVALID_SERVER:
+                case PBMessage.GS2CLoginCode.Code.OFFLINE:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NAME_DUPLICATE:
+                case PBMessage.GS2CLoginCode.Code.DCNETERROR:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NO_ROLE:
+                case PBMessage.GS2CLoginCode.Code.VERSIONERROR:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.SHORTAGE_DIAMOND:
+                case PBMessage.GS2CLoginCode.Code.MAINTAINING:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.DEL_CROS_REPEAT:
+                case PBMessage.GS2CLoginCode.Code.BAN:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.REPEAT_SAVE:
+                case PBMessage.GS2CLoginCode.Code.BANLOGIN:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.OUT_MAXCHAR:
+                case PBMessage.GS2CLoginCode.Code.NOROLE:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.PROHIBIT:
+                case PBMessage.GS2CLoginCode.Code.ERRCMD:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.NOSMALLID:
+                case PBMessage.GS2CLoginCode.Code.PLATEFORMERR:
                     ProtoWriter.WriteInt32(0x65, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.INVALID_CHANNEL:
+                case PBMessage.GS2CLoginCode.Code.PFNETERR:
                     ProtoWriter.WriteInt32(0x66, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.OTHER_ERROR:
+                case PBMessage.GS2CLoginCode.Code.NOACCOUNTSUCC:
                     ProtoWriter.WriteInt32(0xfe, dest);
                     break;
 
-                case PBMessage.GS2CLoginCode.Code.ERRORCODE_MAXNUM:
+                case PBMessage.GS2CLoginCode.Code.NODEFINE:
                     ProtoWriter.WriteInt32(0xff, dest);
                     break;
 
@@ -529,52 +529,52 @@ sealed public partial class PBMessageSerializer : TypeModel {
             int rawValue = source.ReadInt32();
             switch (rawValue) {
                 case 0:
-                    return PBMessage.GS2CLoginCode.Code.OK;
+                    return PBMessage.GS2CLoginCode.Code.SUCCEED;
 
                 case 1:
-                    return PBMessage.GS2CLoginCode.Code.PASSWORD_ERROR;
+                    return PBMessage.GS2CLoginCode.Code.NOACCOUNT;
 
                 case 2:
-                    return PBMessage.GS2CLoginCode.Code.NAME_ERROR;
+                    return PBMessage.GS2CLoginCode.Code.PSWERROR;
 
                 case 3:
-                    return PBMessage.GS2CLoginCode.Code.SEALED;
+                    return PBMessage.GS2CLoginCode.Code.LOGINKEYERROR;
 
                 case 5:
-                    return PBMessage.GS2CLoginCode.Code.INVALID_SERVER;
+                    return PBMessage.GS2CLoginCode.Code.OFFLINE;
 
                 case 6:
-                    return PBMessage.GS2CLoginCode.Code.NAME_DUPLICATE;
+                    return PBMessage.GS2CLoginCode.Code.DCNETERROR;
 
                 case 7:
-                    return PBMessage.GS2CLoginCode.Code.NO_ROLE;
+                    return PBMessage.GS2CLoginCode.Code.VERSIONERROR;
 
                 case 8:
-                    return PBMessage.GS2CLoginCode.Code.SHORTAGE_DIAMOND;
+                    return PBMessage.GS2CLoginCode.Code.MAINTAINING;
 
                 case 9:
-                    return PBMessage.GS2CLoginCode.Code.DEL_CROS_REPEAT;
+                    return PBMessage.GS2CLoginCode.Code.BAN;
 
                 case 10:
-                    return PBMessage.GS2CLoginCode.Code.REPEAT_SAVE;
+                    return PBMessage.GS2CLoginCode.Code.BANLOGIN;
 
                 case 11:
-                    return PBMessage.GS2CLoginCode.Code.OUT_MAXCHAR;
+                    return PBMessage.GS2CLoginCode.Code.NOROLE;
 
                 case 12:
-                    return PBMessage.GS2CLoginCode.Code.PROHIBIT;
+                    return PBMessage.GS2CLoginCode.Code.ERRCMD;
 
                 case 0x65:
-                    return PBMessage.GS2CLoginCode.Code.NOSMALLID;
+                    return PBMessage.GS2CLoginCode.Code.PLATEFORMERR;
 
                 case 0x66:
-                    return PBMessage.GS2CLoginCode.Code.INVALID_CHANNEL;
+                    return PBMessage.GS2CLoginCode.Code.PFNETERR;
 
                 case 0xfe:
-                    return PBMessage.GS2CLoginCode.Code.OTHER_ERROR;
+                    return PBMessage.GS2CLoginCode.Code.NOACCOUNTSUCC;
 
                 case 0xff:
-                    return PBMessage.GS2CLoginCode.Code.ERRORCODE_MAXNUM;
+                    return PBMessage.GS2CLoginCode.Code.NODEFINE;
             }
             source.ThrowEnumException(typeof(PBMessage.GS2CLoginCode.Code), rawValue);
             // Not reached in practice, since the call above throws. It exists only so every path

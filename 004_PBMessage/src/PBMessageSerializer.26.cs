@@ -435,25 +435,25 @@ using ProtoBuf.Meta;
             // change the bytes, but the Read switch must keep the same 1 to 7 codes. A value
             // outside the seven named members throws instead of writing a raw number.
             switch (sd129) {
-                case ACTION.NPC_CREATE:
+                case ACTION.attack:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ACTION.NPC_DISAPPEAR:
+                case ACTION.magic:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ACTION.NPC_PFTASK:
+                case ACTION.walk:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ACTION.NPC_FIND:
+                case ACTION.idle:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ACTION.NPC_TASK:
+                case ACTION.die:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ACTION.NPC_STORY:
+                case ACTION.defend:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ACTION.NPC_RELIVE:
+                case ACTION.hit:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
@@ -484,25 +484,25 @@ using ProtoBuf.Meta;
                         // fails to read instead of loading a default.
                         switch (fieldNumber) {
                             case ( 1 ):
-                                s130 = ACTION.NPC_CREATE;
+                                s130 = ACTION.attack;
                                 break;
                             case ( 2 ):
-                                s130 = ACTION.NPC_DISAPPEAR;
+                                s130 = ACTION.magic;
                                 break;
                             case ( 3 ):
-                                s130 = ACTION.NPC_PFTASK;
+                                s130 = ACTION.walk;
                                 break;
                             case ( 4 ):
-                                s130 = ACTION.NPC_FIND;
+                                s130 = ACTION.idle;
                                 break;
                             case ( 5 ):
-                                s130 = ACTION.NPC_TASK;
+                                s130 = ACTION.die;
                                 break;
                             case ( 6 ):
-                                s130 = ACTION.NPC_STORY;
+                                s130 = ACTION.defend;
                                 break;
                             case ( 7 ):
-                                s130 = ACTION.NPC_RELIVE;
+                                s130 = ACTION.hit;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(ACTION), fieldNumber);

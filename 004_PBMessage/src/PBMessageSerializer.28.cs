@@ -722,69 +722,69 @@ public sealed partial class PBMessageSerializer : TypeModel
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);
 				break;
-			case PLAYERPROP.AP:
-				// AP is sent as 1, EPAP as 2, and so on up to NO_REBOUND as 21. No member is sent
+			case PLAYERPROP.Grade:
+				// Grade is sent as 1, HP as 2, and so on up to RectMode as 21. No member is sent
 				// as 0.
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case PLAYERPROP.EPAP:
+			case PLAYERPROP.HP:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case PLAYERPROP.SP:
+			case PLAYERPROP.HP_Max:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case PLAYERPROP.MHP:
+			case PLAYERPROP.Exp:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case PLAYERPROP.HP:
+			case PLAYERPROP.Exp_Next:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case PLAYERPROP.SPEED:
+			case PLAYERPROP.Name:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case PLAYERPROP.DODGE:
+			case PLAYERPROP.Shape:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case PLAYERPROP.PDEF:
+			case PLAYERPROP.CurTitle:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case PLAYERPROP.MDEF:
+			case PLAYERPROP.Coin:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case PLAYERPROP.CRIT:
+			case PLAYERPROP.Gold:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case PLAYERPROP.CRITVAL:
+			case PLAYERPROP.Desc:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case PLAYERPROP.PDAM:
+			case PLAYERPROP.Org:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case PLAYERPROP.MDAM:
+			case PLAYERPROP.OrgName:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case PLAYERPROP.ADD_CURE:
+			case PLAYERPROP.OrgPos:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case PLAYERPROP.FIRE_HURT:
+			case PLAYERPROP.SortBadge:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case PLAYERPROP.WATER_HURT:
+			case PLAYERPROP.SkillSensity:
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case PLAYERPROP.THUNDER_HURT:
+			case PLAYERPROP.BitFlag:
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case PLAYERPROP.EARTH_HURT:
+			case PLAYERPROP.TotalFight:
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case PLAYERPROP.CURE_BONUS:
+			case PLAYERPROP.Diamond:
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case PLAYERPROP.ALL_HURT:
+			case PLAYERPROP.ItemFirstCharge:
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case PLAYERPROP.NO_REBOUND:
+			case PLAYERPROP.RectMode:
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
 		}

@@ -33,67 +33,67 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         switch (value)
                         {
                             case 1:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_GOLD;
+                                prop = PBMessage.PLAYERPROP.Grade;
                                 break;
                             case 2:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_HORN;
+                                prop = PBMessage.PLAYERPROP.HP;
                                 break;
                             case 3:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_FORCE;
+                                prop = PBMessage.PLAYERPROP.HP_Max;
                                 break;
                             case 4:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_ARENA;
+                                prop = PBMessage.PLAYERPROP.Exp;
                                 break;
                             case 5:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_DUNGEON;
+                                prop = PBMessage.PLAYERPROP.Exp_Next;
                                 break;
                             case 6:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_CHAMPION;
+                                prop = PBMessage.PLAYERPROP.Name;
                                 break;
                             case 7:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_MYSTERY;
+                                prop = PBMessage.PLAYERPROP.Shape;
                                 break;
                             case 8:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_LADDER;
+                                prop = PBMessage.PLAYERPROP.CurTitle;
                                 break;
                             case 9:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_WARORDER;
+                                prop = PBMessage.PLAYERPROP.Coin;
                                 break;
                             case 10:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_ENHANCE;
+                                prop = PBMessage.PLAYERPROP.Gold;
                                 break;
                             case 11:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_DIAMOND;
+                                prop = PBMessage.PLAYERPROP.Desc;
                                 break;
                             case 12:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_EXP;
+                                prop = PBMessage.PLAYERPROP.Org;
                                 break;
                             case 13:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_GRAVE;
+                                prop = PBMessage.PLAYERPROP.OrgName;
                                 break;
                             case 14:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_CLASSSHOW;
+                                prop = PBMessage.PLAYERPROP.OrgPos;
                                 break;
                             case 15:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_MESSAGE;
+                                prop = PBMessage.PLAYERPROP.SortBadge;
                                 break;
                             case 16:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_RANK;
+                                prop = PBMessage.PLAYERPROP.SkillSensity;
                                 break;
                             case 17:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_REDPACKET;
+                                prop = PBMessage.PLAYERPROP.BitFlag;
                                 break;
                             case 18:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_TOKEN;
+                                prop = PBMessage.PLAYERPROP.TotalFight;
                                 break;
                             case 19:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_SOUL;
+                                prop = PBMessage.PLAYERPROP.Diamond;
                                 break;
                             case 20:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_GLORY;
+                                prop = PBMessage.PLAYERPROP.ItemFirstCharge;
                                 break;
                             case 21:
-                                prop = PBMessage.PLAYERPROP.PP_TYPE_TITLE;
+                                prop = PBMessage.PLAYERPROP.RectMode;
                                 break;
                             default:
                                 // ThrowEnumException aborts the read, so the assignment to eProp

@@ -110,17 +110,17 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.eid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = value.skill_session_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = value.event_idx;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         // A null syninfo writes nothing for field 4, so on reading the field stays at whatever the
@@ -225,12 +225,12 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.eid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = value.skill_session_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.wait_value != null) {
@@ -318,14 +318,14 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // and a single zero byte.
             int tmp = value.ep_state;
             if (tmp != -1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
         {
             int tmp = value.hp_huifu;
             if (tmp != -1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -384,12 +384,12 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.owner_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = value.effect_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
 
@@ -446,7 +446,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.eid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.pos_info != null) {
@@ -459,7 +459,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.skill_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -467,7 +467,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // -1 marks "no target entity" for the writer, so a message without a target carries no
             // field 4 at all.
             if (tmp != -1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -615,7 +615,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.pid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
 
@@ -662,12 +662,12 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.scene_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = value.eid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.pos_info != null) {
@@ -680,7 +680,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         {
             int tmp = value.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.player_info != null) {
@@ -712,7 +712,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // the field at its existing value.
             bool tmp = value.bForce;
             if (tmp) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }

@@ -945,10 +945,10 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // The header for field 1 goes out before the value is looked up.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 
-        // Each member is mapped to a fixed wire number, from nMoney = 1 to nCopyRand = 21. These
+        // Each member is mapped to a fixed wire number, from Grade = 1 to RectMode = 21. These
         // numbers are the contract with the Read below, so changing one breaks decoding of data
         // already written.
-        if ((obj == global::PBMessage.PLAYERPROP.nMoney)) {
+        if ((obj == global::PBMessage.PLAYERPROP.Grade)) {
 
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 
@@ -956,7 +956,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         else {
 
-            if ((obj == global::PBMessage.PLAYERPROP.nSysMoney)) {
+            if ((obj == global::PBMessage.PLAYERPROP.HP)) {
 
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 
@@ -964,7 +964,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
             else {
 
-                if ((obj == global::PBMessage.PLAYERPROP.nActionValue)) {
+                if ((obj == global::PBMessage.PLAYERPROP.HP_Max)) {
 
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 
@@ -972,7 +972,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                 else {
 
-                    if ((obj == global::PBMessage.PLAYERPROP.nSpirit)) {
+                    if ((obj == global::PBMessage.PLAYERPROP.Exp)) {
 
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 
@@ -980,7 +980,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                     else {
 
-                        if ((obj == global::PBMessage.PLAYERPROP.nSocial)) {
+                        if ((obj == global::PBMessage.PLAYERPROP.Exp_Next)) {
 
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 
@@ -988,7 +988,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                         else {
 
-                            if ((obj == global::PBMessage.PLAYERPROP.nCopySpirit)) {
+                            if ((obj == global::PBMessage.PLAYERPROP.Name)) {
 
                                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 
@@ -996,7 +996,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                             else {
 
-                                if ((obj == global::PBMessage.PLAYERPROP.nOccuValue)) {
+                                if ((obj == global::PBMessage.PLAYERPROP.Shape)) {
 
                                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 
@@ -1004,7 +1004,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                 else {
 
-                                    if ((obj == global::PBMessage.PLAYERPROP.nContribution)) {
+                                    if ((obj == global::PBMessage.PLAYERPROP.CurTitle)) {
 
                                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 
@@ -1012,7 +1012,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                     else {
 
-                                        if ((obj == global::PBMessage.PLAYERPROP.nMana)) {
+                                        if ((obj == global::PBMessage.PLAYERPROP.Coin)) {
 
                                             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 
@@ -1020,7 +1020,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                         else {
 
-                                            if ((obj == global::PBMessage.PLAYERPROP.nOrgMoney)) {
+                                            if ((obj == global::PBMessage.PLAYERPROP.Gold)) {
 
                                                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 
@@ -1028,7 +1028,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                             else {
 
-                                                if ((obj == global::PBMessage.PLAYERPROP.nExpr)) {
+                                                if ((obj == global::PBMessage.PLAYERPROP.Desc)) {
 
                                                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 
@@ -1038,7 +1038,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                     if ((obj ==
 
-                                                            global::PBMessage.PLAYERPROP.nTeamCnt)) {
+                                                            global::PBMessage.PLAYERPROP.Org)) {
 
                                                         global::ProtoBuf.ProtoWriter.WriteInt32(12,
 
@@ -1050,7 +1050,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                         if ((obj ==
 
-                                                                global::PBMessage.PLAYERPROP.nSchoolPoint)) {
+                                                                global::PBMessage.PLAYERPROP.OrgName)) {
 
                                                             global::ProtoBuf.ProtoWriter
 
@@ -1062,7 +1062,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                             if ((obj ==
 
-                                                                    global::PBMessage.PLAYERPROP.nSchoolExpr)) {
+                                                                    global::PBMessage.PLAYERPROP.OrgPos)) {
 
                                                                 global::ProtoBuf.ProtoWriter
 
@@ -1070,7 +1070,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                             }
 
-                                                            else if ((obj == global::PBMessage.PLAYERPROP.nBankMoney)) {
+                                                            else if ((obj == global::PBMessage.PLAYERPROP.SortBadge)) {
 
                                                                 global::ProtoBuf.ProtoWriter
 
@@ -1082,7 +1082,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                 if ((obj ==
 
-                                                                        global::PBMessage.PLAYERPROP.nBankCell)) {
+                                                                        global::PBMessage.PLAYERPROP.SkillSensity)) {
 
                                                                     global::ProtoBuf.ProtoWriter
 
@@ -1094,7 +1094,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                     if ((obj ==
 
-                                                                            global::PBMessage.PLAYERPROP.nHeroCoin)) {
+                                                                            global::PBMessage.PLAYERPROP.BitFlag)) {
 
                                                                         global::ProtoBuf.ProtoWriter
 
@@ -1104,7 +1104,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                     }
 
-                                                                    else if ((obj == global::PBMessage.PLAYERPROP.nSelfActionValue)) {
+                                                                    else if ((obj == global::PBMessage.PLAYERPROP.TotalFight)) {
 
                                                                         global::ProtoBuf.ProtoWriter
 
@@ -1116,7 +1116,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                         if ((obj ==
 
-                                                                                global::PBMessage.PLAYERPROP.nByBackMoney)) {
+                                                                                global::PBMessage.PLAYERPROP.Diamond)) {
 
                                                                             global::ProtoBuf.ProtoWriter
 
@@ -1130,7 +1130,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                             if ((obj ==
 
-                                                                                    global::PBMessage.PLAYERPROP.nByBackMoneyTime)) {
+                                                                                    global::PBMessage.PLAYERPROP.ItemFirstCharge)) {
 
                                                                                 global::ProtoBuf.ProtoWriter
 
@@ -1146,7 +1146,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                                 if ((obj ==
 
-                                                                                        global::PBMessage.PLAYERPROP.nCopyRand)) {
+                                                                                        global::PBMessage.PLAYERPROP.RectMode)) {
 
                                                                                     global::ProtoBuf.ProtoWriter
 
@@ -1226,7 +1226,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
         if ((num == 1)) {
 
-            local1 = global::PBMessage.PLAYERPROP.nMoney;
+            local1 = global::PBMessage.PLAYERPROP.Grade;
 
         }
 
@@ -1234,7 +1234,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
             if ((num == 2)) {
 
-                local1 = global::PBMessage.PLAYERPROP.nSysMoney;
+                local1 = global::PBMessage.PLAYERPROP.HP;
 
             }
 
@@ -1242,7 +1242,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                 if ((num == 3)) {
 
-                    local1 = global::PBMessage.PLAYERPROP.nActionValue;
+                    local1 = global::PBMessage.PLAYERPROP.HP_Max;
 
                 }
 
@@ -1250,7 +1250,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                     if ((num == 4)) {
 
-                        local1 = global::PBMessage.PLAYERPROP.nSpirit;
+                        local1 = global::PBMessage.PLAYERPROP.Exp;
 
                     }
 
@@ -1258,7 +1258,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                         if ((num == 5)) {
 
-                            local1 = global::PBMessage.PLAYERPROP.nSocial;
+                            local1 = global::PBMessage.PLAYERPROP.Exp_Next;
 
                         }
 
@@ -1266,7 +1266,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                             if ((num == 6)) {
 
-                                local1 = global::PBMessage.PLAYERPROP.nCopySpirit;
+                                local1 = global::PBMessage.PLAYERPROP.Name;
 
                             }
 
@@ -1274,7 +1274,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                 if ((num == 7)) {
 
-                                    local1 = global::PBMessage.PLAYERPROP.nOccuValue;
+                                    local1 = global::PBMessage.PLAYERPROP.Shape;
 
                                 }
 
@@ -1282,7 +1282,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                     if ((num == 8)) {
 
-                                        local1 = global::PBMessage.PLAYERPROP.nContribution;
+                                        local1 = global::PBMessage.PLAYERPROP.CurTitle;
 
                                     }
 
@@ -1290,7 +1290,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                         if ((num == 9)) {
 
-                                            local1 = global::PBMessage.PLAYERPROP.nMana;
+                                            local1 = global::PBMessage.PLAYERPROP.Coin;
 
                                         }
 
@@ -1298,7 +1298,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                             if ((num == 10)) {
 
-                                                local1 = global::PBMessage.PLAYERPROP.nOrgMoney;
+                                                local1 = global::PBMessage.PLAYERPROP.Gold;
 
                                             }
 
@@ -1306,7 +1306,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                 if ((num == 11)) {
 
-                                                    local1 = global::PBMessage.PLAYERPROP.nExpr;
+                                                    local1 = global::PBMessage.PLAYERPROP.Desc;
 
                                                 }
 
@@ -1316,7 +1316,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                         local1 = global::PBMessage.PLAYERPROP
 
-                                                                .nTeamCnt;
+                                                                .Org;
 
                                                     }
 
@@ -1326,7 +1326,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                             local1 = global::PBMessage.PLAYERPROP
 
-                                                                    .nSchoolPoint;
+                                                                    .OrgName;
 
                                                         }
 
@@ -1336,7 +1336,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                 local1 = global::PBMessage.PLAYERPROP
 
-                                                                        .nSchoolExpr;
+                                                                        .OrgPos;
 
                                                             }
 
@@ -1346,7 +1346,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                     local1 = global::PBMessage.PLAYERPROP
 
-                                                                            .nBankMoney;
+                                                                            .SortBadge;
 
                                                                 }
 
@@ -1356,7 +1356,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                         local1 = global::PBMessage.PLAYERPROP
 
-                                                                                .nBankCell;
+                                                                                .SkillSensity;
 
                                                                     }
 
@@ -1366,7 +1366,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                             local1 = global::PBMessage.PLAYERPROP
 
-                                                                                    .nHeroCoin;
+                                                                                    .BitFlag;
 
                                                                         }
 
@@ -1376,7 +1376,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                                 local1 = global::PBMessage.PLAYERPROP
 
-                                                                                        .nSelfActionValue;
+                                                                                        .TotalFight;
 
                                                                             }
 
@@ -1388,7 +1388,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                                     local1 = global::PBMessage.PLAYERPROP
 
-                                                                                            .nByBackMoney;
+                                                                                            .Diamond;
 
                                                                                 }
 
@@ -1400,7 +1400,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                                         local1 = global::PBMessage.PLAYERPROP
 
-                                                                                                .nByBackMoneyTime;
+                                                                                                .ItemFirstCharge;
 
                                                                                     }
 
@@ -1412,7 +1412,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 
                                                                                             local1 = global::PBMessage.PLAYERPROP
 
-                                                                                                    .nCopyRand;
+                                                                                                    .RectMode;
 
                                                                                         }
 

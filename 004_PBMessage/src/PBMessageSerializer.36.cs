@@ -41,7 +41,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         // This hint makes ReadInt32 decode the next value as a zigzag varint. In
                         // that form 1 decodes to -1 and 2 to 1, so this reader only matches a
                         // writer that used the signed encoding for these fields.
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.pid = num2;
                         continue;
@@ -58,7 +58,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 3:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iGrade = num2;
                         continue;
@@ -66,7 +66,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 4:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iShape = num2;
                         continue;
@@ -98,7 +98,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 7:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iOnline = num2;
                         continue;
@@ -106,7 +106,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 8:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iMsgCnt = num2;
                         continue;
@@ -114,7 +114,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 9:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iRelation = num2;
                         continue;
@@ -122,7 +122,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 10:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.sOrgId = num2;
                         continue;
@@ -137,7 +137,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 12:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iStatus = num2;
                         continue;
@@ -145,7 +145,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 13:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iLeaveTime = num2;
                         continue;
@@ -153,7 +153,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 14:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iASetting = num2;
                         continue;
@@ -161,7 +161,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 15:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iFSetting = num2;
                         continue;
@@ -169,7 +169,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 16:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iATime = num2;
                         continue;
@@ -177,7 +177,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 17:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iFTime = num2;
                         continue;
@@ -185,7 +185,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 18:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iTopTime = num2;
                         continue;
@@ -193,7 +193,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 19:
                     {
                         if (value == null) { roleinfo tmp = new roleinfo(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-                        source.Hint(WireType.SignedVarint);
+                        source.Hint(WireType.SignedVariant);
                         num2 = source.ReadInt32();
                         value.iShieldTime = num2;
                         continue;
@@ -228,19 +228,19 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // Plain varint with no zigzag, which matches RoleInfo's Read, since it reads fields
             // without a SignedVarint hint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_pid, dest);
         }
         int _eid = actual.eid;
         if (_eid != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_eid, dest);
         }
         int _iCamp = actual.iCamp;
         if (_iCamp != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iCamp, dest);
         }
         string _sName = actual.sName;
@@ -255,7 +255,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         int _iGrade = actual.iGrade;
         if (_iGrade != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iGrade, dest);
         }
         string _sDesc = actual.sDesc;
@@ -268,67 +268,67 @@ public sealed partial class PBMessageSerializer : TypeModel
         int _iHeroId = actual.iHeroId;
         if (_iHeroId != -1)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iHeroId, dest);
         }
         int _iBestTitle = actual.iBestTitle;
         if (_iBestTitle != -1)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iBestTitle, dest);
         }
         int _iStatus = actual.iStatus;
         if (_iStatus != -1)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iStatus, dest);
         }
         int _iNetDelay = actual.iNetDelay;
         if (_iNetDelay != -1)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iNetDelay, dest);
         }
         int _iKillCnt = actual.iKillCnt;
         if (_iKillCnt != -1)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iKillCnt, dest);
         }
         int _iDeadCnt = actual.iDeadCnt;
         if (_iDeadCnt != -1)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iDeadCnt, dest);
         }
         int _iMaxSerialKill = actual.iMaxSerialKill;
         if (_iMaxSerialKill != -1)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iMaxSerialKill, dest);
         }
         int _iMaxMultKill = actual.iMaxMultKill;
         if (_iMaxMultKill != -1)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iMaxMultKill, dest);
         }
         int _iAssistKill = actual.iAssistKill;
         if (_iAssistKill != -1)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iAssistKill, dest);
         }
         int _iTotalDamage = actual.iTotalDamage;
         if (_iTotalDamage != -1)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iTotalDamage, dest);
         }
         int _iTotalPoint = actual.iTotalPoint;
         if (_iTotalPoint != -1)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_iTotalPoint, dest);
         }
         // A null list writes nothing. Each element gets its own header, in the unpacked form, and
@@ -337,7 +337,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             foreach (int item in actual.tEquipBuffs)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -497,7 +497,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         if (source.WireType == WireType.String)
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 __pbn__tEquipBuffs.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -549,7 +549,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (actual.GetType() != typeof(UdpLoginInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(UdpLoginInfo), actual.GetType());
         int _iPort = actual.iPort;
         // The port is always written, even when it is 0, so the reader always sees field 1.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_iPort, dest);
         string _sIP = actual.sIP;
 
@@ -578,7 +578,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         }
         int _iConv = actual.iConv;
         // iConv is always written, even when it is 0, just like iPort.
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_iConv, dest);
         // Any fields kept from an earlier read follow the known fields.
         ProtoWriter.AppendExtensionData(actual, dest);

@@ -8,7 +8,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	/// type tied to that key, so a non-null value of any other type throws InvalidCastException
 	/// instead of being read.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
 	{
 		// Key numbers are dense from 0 to 393 and each maps to exactly one type. The same
 		// numbering must hold wherever else this model turns a type into a key. If one case is

@@ -5,7 +5,7 @@ using ProtoBuf;
 /// in step with its Read: the same field numbers, and the same wire type for each field. A mismatch
 /// does not throw. It silently turns values into the wrong numbers.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads the messages that carry only a pid. A null grp means a fresh object is created. A
     /// non-null grp is filled in place, so fields that are missing from the stream keep their
@@ -225,11 +225,11 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj, source);
                         grp = obj;
                     }
-                    string val = source.ReadString();
+                    string val2 = source.ReadString();
                     // The null check means a string read never overwrites the existing value with
                     // null.
-                    if (val != null) {
-                        grp.sName = val;
+                    if (val2 != null) {
+                        grp.sName = val2;
                     }
                 }
                 continue;
@@ -284,9 +284,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj, source);
                         grp = obj;
                     }
-                    string val = source.ReadString();
-                    if (val != null) {
-                        grp.sChannel = val;
+                    string val2 = source.ReadString();
+                    if (val2 != null) {
+                        grp.sChannel = val2;
                     }
                 }
                 continue;
@@ -343,9 +343,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj, source);
                         grp = obj;
                     }
-                    string val = source.ReadString();
-                    if (val != null) {
-                        grp.code = val;
+                    string val2 = source.ReadString();
+                    if (val2 != null) {
+                        grp.code = val2;
                     }
                 }
                 continue;
@@ -441,9 +441,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj, source);
                         grp = obj;
                     }
-                    string val = source.ReadString();
-                    if (val != null) {
-                        grp.sOrgDesc = val;
+                    string val2 = source.ReadString();
+                    if (val2 != null) {
+                        grp.sOrgDesc = val2;
                     }
                 }
                 continue;
@@ -504,8 +504,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     // Field 2, iType, is zigzag on the wire just like iHeroId, so it needs its own
                     // hint.
                     source.Hint(WireType.SignedVariant);
-                    int val = source.ReadInt32();
-                    grp.iType = val;
+                    int val2 = source.ReadInt32();
+                    grp.iType = val2;
                 }
                 continue;
             }
@@ -606,8 +606,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                             grp = obj;
                         }
                         source.Hint(WireType.SignedVariant);
-                        int val = source.ReadInt32();
-                        grp.iType = val;
+                        int val2 = source.ReadInt32();
+                        grp.iType = val2;
                     }
                 } else {
                     if (grp == null) {
@@ -616,8 +616,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         grp = obj;
                     }
                     source.Hint(WireType.SignedVariant);
-                    int val = source.ReadInt32();
-                    grp.iSkinId = val;
+                    int val2 = source.ReadInt32();
+                    grp.iSkinId = val2;
                 }
                 continue;
             }
@@ -678,8 +678,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                             grp = obj;
                         }
                         source.Hint(WireType.SignedVariant);
-                        int val = source.ReadInt32();
-                        grp.iType = val;
+                        int val2 = source.ReadInt32();
+                        grp.iType = val2;
                     }
                 } else {
                     if (grp == null) {
@@ -688,8 +688,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         grp = obj;
                     }
                     source.Hint(WireType.SignedVariant);
-                    int val = source.ReadInt32();
-                    grp.iWeaponId = val;
+                    int val2 = source.ReadInt32();
+                    grp.iWeaponId = val2;
                 }
                 continue;
             }
@@ -743,9 +743,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(obj, source);
                         grp = obj;
                     }
-                    string val = source.ReadString();
-                    if (val != null) {
-                        grp.sName = val;
+                    string val2 = source.ReadString();
+                    if (val2 != null) {
+                        grp.sName = val2;
                     }
                 }
                 continue;

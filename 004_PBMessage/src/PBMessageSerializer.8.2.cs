@@ -53,7 +53,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.SubItemToken _t__tmp_token__152 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Passing null gives every entry a fresh MidInfo instead of merging into a
 						// previous one.
-						PBMessage.GS2CMidList.MidInfo t__152 = Read(null, reader);
+						PBMessage.GS2CMidList.MidInfo t__152 = Read((PBMessage.GS2CMidList.MidInfo)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(_t__tmp_token__152, reader);
 						__tmp__list1.Add(t__152);
 					} while (reader.TryReadFieldHeader(num2));

@@ -8,44 +8,43 @@ using PBMessage.baseaoi;
 
 public sealed partial class PBMessageSerializer : TypeModel
 {
-    private static readonly Dictionary<Type, int> knownTypes;
 
     private static void Write(ACTION a, ProtoWriter b)
     {
         // The header goes out before the value is mapped, so every member written below must use
         // field 1 with a varint.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == ACTION.idle)
+        if (a == ACTION.attack)
         {
             ProtoWriter.WriteInt32(1, b);
             return;
         }
-        if (a == ACTION.standby)
+        if (a == ACTION.magic)
         {
             ProtoWriter.WriteInt32(2, b);
             return;
         }
-        if (a == ACTION.run)
+        if (a == ACTION.walk)
         {
             ProtoWriter.WriteInt32(3, b);
             return;
         }
-        if (a == ACTION.died)
+        if (a == ACTION.idle)
         {
             ProtoWriter.WriteInt32(4, b);
             return;
         }
-        if (a == ACTION.attack)
+        if (a == ACTION.die)
         {
             ProtoWriter.WriteInt32(5, b);
             return;
         }
-        if (a == ACTION.skill)
+        if (a == ACTION.defend)
         {
             ProtoWriter.WriteInt32(6, b);
             return;
         }
-        if (a == ACTION.block)
+        if (a == ACTION.hit)
         {
             ProtoWriter.WriteInt32(7, b);
             return;
@@ -61,40 +60,40 @@ public sealed partial class PBMessageSerializer : TypeModel
     {
         ACTION action = default(ACTION);
         int num = b.ReadInt32();
-        if (num == (int)ACTION.idle)
-        {
-            action = ACTION.idle;
-        }
-        else if (num == (int)ACTION.standby)
-        {
-            action = ACTION.standby;
-        }
-        else if (num == (int)ACTION.run)
-        {
-            action = ACTION.run;
-        }
-        else if (num == (int)ACTION.died)
-        {
-            action = ACTION.died;
-        }
-        else if (num == (int)ACTION.attack)
+        if (num == (int)ACTION.attack)
         {
             action = ACTION.attack;
         }
-        else if (num == (int)ACTION.skill)
+        else if (num == (int)ACTION.magic)
         {
-            action = ACTION.skill;
+            action = ACTION.magic;
+        }
+        else if (num == (int)ACTION.walk)
+        {
+            action = ACTION.walk;
+        }
+        else if (num == (int)ACTION.idle)
+        {
+            action = ACTION.idle;
+        }
+        else if (num == (int)ACTION.die)
+        {
+            action = ACTION.die;
+        }
+        else if (num == (int)ACTION.defend)
+        {
+            action = ACTION.defend;
         }
         else
         {
-            if (num != (int)ACTION.block)
+            if (num != (int)ACTION.hit)
             {
                 // Any wire number outside the seven members throws here instead of producing an
                 // undefined enum value.
                 b.ThrowEnumException(typeof(ACTION), num);
                 return action;
             }
-            action = ACTION.block;
+            action = ACTION.hit;
         }
         return action;
     }

@@ -1,4 +1,4 @@
-namespace PBMessage {
+using PBMessage;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using PBMessage.baseaoi;
@@ -908,4 +908,3 @@ namespace PBMessage {
             ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace PBMessage
-{
+using PBMessage;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -911,4 +910,3 @@ namespace PBMessage
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PBMessage {
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -730,4 +729,3 @@ namespace PBMessage {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
     }
-}

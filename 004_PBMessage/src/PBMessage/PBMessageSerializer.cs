@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace PBMessage
-{
 
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -1190,5 +1188,4 @@ namespace PBMessage
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
