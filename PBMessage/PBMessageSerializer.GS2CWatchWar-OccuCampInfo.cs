@@ -717,7 +717,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes one camp entry; its Read is in PBMessageSerializer.35.cs. iCamp is required and
+    /// Writes one camp entry; its Read is in PBMessageSerializer.PerfectRole-roleinfo.cs. iCamp is required and
     /// always written; sName is skipped while null or equal to its default "'\0'", and iLive,
     /// iProcess and iCnt while they equal their default -1. All ints are plain varints.
     /// </summary>
