@@ -13,46 +13,45 @@ using ProtoBuf.Meta;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         // The instance is created on the first field rather than up front, so an
                         // object passed in by the caller is filled in place. NoteObject registers
                         // a new one with the reader as soon as it exists.
                         if(obj == null) { obj = new GS2CMoveTo(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.scene_id = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.scene_id = value;
                         break;
                     case 2:
                         if(obj == null) { obj = new GS2CMoveTo(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.eid = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.eid = value;
                         break;
                     case 3:
                         if(obj == null) { obj = new GS2CMoveTo(); ProtoReader.NoteObject(obj, reader); }
-                        var ss40 = obj.pos_info;
+                        var current = obj.pos_info;
                         // pos_info is a length-delimited sub-message. StartSubItem limits the
                         // nested Read to its bytes, and EndSubItem returns the reader to the outer
                         // message.
-                        SubItemToken token42 = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         // The current pos_info is passed in, so a later occurrence of field 3 is
                         // read into that object.
-                        var ss49 = Read(ss40, reader);
-                        ProtoReader.EndSubItem(token42, reader);
-                        var s47 = ss49;
+                        var posInfo = Read(current, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         // A null result leaves the existing pos_info untouched.
-                        if(s47 != null)
-                            obj.pos_info = s47;
+                        if(posInfo != null)
+                            obj.pos_info = posInfo;
                         break;
                     case 4:
                         if(obj == null) { obj = new GS2CMoveTo(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.way = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.way = value;
                         break;
                     case 5:
                         if(obj == null) { obj = new GS2CMoveTo(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.flag = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.flag = value;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CMoveTo(); ProtoReader.NoteObject(obj, reader); }
@@ -87,12 +86,12 @@ using ProtoBuf.Meta;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNewHero(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.iHero = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iHero = value;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNewHero(); ProtoReader.NoteObject(obj, reader); }
@@ -106,19 +105,19 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNewMsgCnt obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNewMsgCnt)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNewMsgCnt), obj.GetType());
-            var s74 = obj.tMsgCnt;
+            var list = obj.tMsgCnt;
             // A null list writes nothing at all, the same as an empty one.
-            if(s74 != null)
+            if(list != null)
             {
-                for(int i = 0;i < s74.Count;++i)
+                for(int i = 0;i < list.Count;++i)
                 {
-                    var sl = s74[i]; 
+                    var item = list[i]; 
                     // Elements are not packed: each gets its own field-1 header and length prefix,
                     // and the reader gathers consecutive ones in a single pass.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    var st0 = ProtoWriter.StartSubItem(sl, writer);
-                    Write(sl, writer);
-                    ProtoWriter.EndSubItem(st0, writer);
+                    var token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -130,23 +129,22 @@ using ProtoBuf.Meta;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNewMsgCnt(); ProtoReader.NoteObject(obj, reader); }
-                        var ss77 = obj.tMsgCnt;
-                        if(ss77 == null)
-                            ss77 = new List<GS2CNewMsgCnt.MsgCnt>();
-                        int num10 = reader.FieldNumber;
+                        var list = obj.tMsgCnt;
+                        if(list == null)
+                            list = new List<GS2CNewMsgCnt.MsgCnt>();
+                        int fieldNumber = reader.FieldNumber;
                         // The do/while consumes every consecutive field-1 entry without going back
                         // to the outer switch. TryReadFieldHeader only advances when the next
                         // header carries the same field number, and entries that arrive after
                         // other fields come back through here.
                         do {
-                            var ss82 = ss77;
-                            SubItemToken token81 = ProtoReader.StartSubItem(reader);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each entry is read starting from null, so every element is a new
                             // object and never merges into the one before it.
-                            var ss83 = Read((GS2CNewMsgCnt.MsgCnt)null, reader);
-                            ProtoReader.EndSubItem(token81, reader);
-                            ss82.Add(ss83);
-                        } while (reader.TryReadFieldHeader(num10));
+                            var item = Read((GS2CNewMsgCnt.MsgCnt)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNewMsgCnt(); ProtoReader.NoteObject(obj, reader); }
@@ -161,22 +159,22 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNewMsgCnt.MsgCnt obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNewMsgCnt.MsgCnt)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNewMsgCnt.MsgCnt), obj.GetType());
-            int num16 = obj.pid;
+            int pid = obj.pid;
             // Zigzag keeps small negatives short: -1 is sent as 1 and 2 as 4, each one byte, where
             // a plain varint -1 takes ten bytes. The matching Read hints SignedVariant, so
             // changing one side alone corrupts the value.
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32(num16, writer);
-            int num17 = obj.iCnt;
+            ProtoWriter.WriteInt32(pid, writer);
+            int iCnt = obj.iCnt;
             ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32(num17, writer);
+            ProtoWriter.WriteInt32(iCnt, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		static GS2CNewMsgCnt.MsgCnt Read(GS2CNewMsgCnt.MsgCnt obj, ProtoReader reader){
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNewMsgCnt.MsgCnt(); ProtoReader.NoteObject(obj, reader); }
@@ -185,14 +183,14 @@ using ProtoBuf.Meta;
                         // read back as 1. Write and Read must agree on this wire type for fields 1
                         // and 2.
                         reader.Hint(WireType.SignedVariant);
-                        fieldNumber = reader.ReadInt32();
-                        obj.pid = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.pid = value;
                         break;
                     case 2:
                         if(obj == null) { obj = new GS2CNewMsgCnt.MsgCnt(); ProtoReader.NoteObject(obj, reader); }
                         reader.Hint(WireType.SignedVariant);
-                        fieldNumber = reader.ReadInt32();
-                        obj.iCnt = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iCnt = value;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNewMsgCnt.MsgCnt(); ProtoReader.NoteObject(obj, reader); }
@@ -206,16 +204,16 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNewYearGift obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNewYearGift)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNewYearGift), obj.GetType());
-            var s62 = obj.giftlist;
-            if(s62 != null)
+            var list = obj.giftlist;
+            if(list != null)
             {
-                for(int i = 0;i < s62.Count;++i)
+                for(int i = 0;i < list.Count;++i)
                 {
-                    var sl = s62[i]; 
+                    var item = list[i]; 
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    var st0 = ProtoWriter.StartSubItem(sl, writer);
-                    Write(sl, writer);
-                    ProtoWriter.EndSubItem(st0, writer);
+                    var token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -227,19 +225,18 @@ using ProtoBuf.Meta;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNewYearGift(); ProtoReader.NoteObject(obj, reader); }
-                        var ss65 = obj.giftlist;
-                        if(ss65 == null)
-                            ss65 = new List<GS2CNewYearGift.Gift>();
+                        var list = obj.giftlist;
+                        if(list == null)
+                            list = new List<GS2CNewYearGift.Gift>();
                         // Same run-reading rule as tMsgCnt: consecutive field-1 headers are taken
                         // in one loop, each as a separate Gift.
-                        int num10 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            var ss70 = ss65;
-                            SubItemToken token69 = ProtoReader.StartSubItem(reader);
-                            var ss71 = Read((GS2CNewYearGift.Gift)null, reader);
-                            ProtoReader.EndSubItem(token69, reader);
-                            ss70.Add(ss71);
-                        } while (reader.TryReadFieldHeader(num10));
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            var item = Read((GS2CNewYearGift.Gift)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list.Add(item);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNewYearGift(); ProtoReader.NoteObject(obj, reader); }
@@ -254,33 +251,33 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNewYearGift.Gift obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNewYearGift.Gift)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNewYearGift.Gift), obj.GetType());
-            int num55 = obj.iGift;
+            int iGift = obj.iGift;
             // Same zigzag rule as MsgCnt: iGift and iStatus are only read correctly because the
             // Read side hints SignedVariant for fields 1 and 2.
             ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32(num55, writer);
-            int num56 = obj.iStatus;
+            ProtoWriter.WriteInt32(iGift, writer);
+            int iStatus = obj.iStatus;
             ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-            ProtoWriter.WriteInt32(num56, writer);
+            ProtoWriter.WriteInt32(iStatus, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		static GS2CNewYearGift.Gift Read(GS2CNewYearGift.Gift obj, ProtoReader reader){
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNewYearGift.Gift(); ProtoReader.NoteObject(obj, reader); }
                         reader.Hint(WireType.SignedVariant);
-                        fieldNumber = reader.ReadInt32();
-                        obj.iGift = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iGift = value;
                         break;
                     case 2:
                         if(obj == null) { obj = new GS2CNewYearGift.Gift(); ProtoReader.NoteObject(obj, reader); }
                         reader.Hint(WireType.SignedVariant);
-                        fieldNumber = reader.ReadInt32();
-                        obj.iStatus = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iStatus = value;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNewYearGift.Gift(); ProtoReader.NoteObject(obj, reader); }
@@ -294,16 +291,16 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNextHero obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNextHero)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNextHero), obj.GetType());
-            int num85 = obj.iHero;
+            int iHero = obj.iHero;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num85, writer);
-            var s88 = obj.sDesc;
+            ProtoWriter.WriteInt32(iHero, writer);
+            var sDesc = obj.sDesc;
             // A null sDesc is left out of the message entirely, so a reader filling an existing
             // object keeps its old sDesc.
-            if(s88 != null)
+            if(sDesc != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(s88, writer);
+                ProtoWriter.WriteString(sDesc, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -311,19 +308,19 @@ using ProtoBuf.Meta;
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNextHero(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.iHero = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iHero = value;
                         break;
                     case 2:
                         if(obj == null) { obj = new GS2CNextHero(); ProtoReader.NoteObject(obj, reader); }
-                        var ss91 = reader.ReadString();
+                        var text = reader.ReadString();
                         // When the reader yields null, the current sDesc is kept.
-                        if(ss91 != null)
-                            obj.sDesc = ss91;
+                        if(text != null)
+                            obj.sDesc = text;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNextHero(); ProtoReader.NoteObject(obj, reader); }
@@ -337,11 +334,11 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNotify obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNotify), obj.GetType());
-            var s99 = obj.sText;
-            if(s99 != null)
+            var sText = obj.sText;
+            if(sText != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(s99, writer);
+                ProtoWriter.WriteString(sText, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -352,9 +349,9 @@ using ProtoBuf.Meta;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNotify(); ProtoReader.NoteObject(obj, reader); }
-                        var ss102 = reader.ReadString();
-                        if(ss102 != null)
-                            obj.sText = ss102;
+                        var text = reader.ReadString();
+                        if(text != null)
+                            obj.sText = text;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNotify(); ProtoReader.NoteObject(obj, reader); }
@@ -368,51 +365,51 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNotifyExt obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNotifyExt)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNotifyExt), obj.GetType());
-            int num111 = obj.iType;
+            int iType = obj.iType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num111, writer);
-            int num112 = obj.sid;
+            ProtoWriter.WriteInt32(iType, writer);
+            int sid = obj.sid;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num112, writer);
-            var s114 = obj.sText;
-            if(s114 != null)
+            ProtoWriter.WriteInt32(sid, writer);
+            var sText = obj.sText;
+            if(sText != null)
             {
                 // Fields go out in ascending number order. A null sText leaves field 3 absent
                 // while 1, 2 and 4 are always written.
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                ProtoWriter.WriteString(s114, writer);
+                ProtoWriter.WriteString(sText, writer);
             }
-            int num116 = obj.iAction;
+            int iAction = obj.iAction;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num116, writer);
+            ProtoWriter.WriteInt32(iAction, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		static GS2CNotifyExt Read(GS2CNotifyExt obj, ProtoReader reader){
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNotifyExt(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.iType = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iType = value;
                         break;
                     case 2:
                         if(obj == null) { obj = new GS2CNotifyExt(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.sid = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.sid = value;
                         break;
                     case 3:
                         if(obj == null) { obj = new GS2CNotifyExt(); ProtoReader.NoteObject(obj, reader); }
-                        var ss118 = reader.ReadString();
-                        if(ss118 != null)
-                            obj.sText = ss118;
+                        var text = reader.ReadString();
+                        if(text != null)
+                            obj.sText = text;
                         break;
                     case 4:
                         if(obj == null) { obj = new GS2CNotifyExt(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.iAction = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.iAction = value;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNotifyExt(); ProtoReader.NoteObject(obj, reader); }
@@ -426,15 +423,15 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNPCAction obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNPCAction)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNPCAction), obj.GetType());
-            int num125 = obj.id;
+            int id = obj.id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num125, writer);
-            var sd129 = obj.eAction;
+            ProtoWriter.WriteInt32(id, writer);
+            var action = obj.eAction;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Wire codes are mapped explicitly, so renaming or reordering ACTION members does not
             // change the bytes, but the Read switch must keep the same 1 to 7 codes. A value
             // outside the seven named members throws instead of writing a raw number.
-            switch (sd129) {
+            switch (action) {
                 case ACTION.attack:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
@@ -457,58 +454,58 @@ using ProtoBuf.Meta;
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, sd129);
+                    ProtoWriter.ThrowEnumException(writer, action);
                     break;
             }
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		static GS2CNPCAction Read(GS2CNPCAction obj, ProtoReader reader){
-            // s130 lives outside the loop, so when field 2 repeats the last one wins. An unknown
+            // action lives outside the loop, so when field 2 repeats the last one wins. An unknown
             // code throws before eAction is assigned.
-            ACTION s130 = default(ACTION);
+            ACTION action = default(ACTION);
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
-                int fieldNumber;
+                int value;
                 switch(num) {
                     case 1:
                         if(obj == null) { obj = new GS2CNPCAction(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
-                        obj.id = fieldNumber;
+                        value = reader.ReadInt32();
+                        obj.id = value;
                         break;
                     case 2:
                         if(obj == null) { obj = new GS2CNPCAction(); ProtoReader.NoteObject(obj, reader); }
-                        fieldNumber = reader.ReadInt32();
+                        value = reader.ReadInt32();
                         // Codes map back to ACTION as the exact inverse of the Write switch. Any
                         // other number, including 0, throws, so a message with an unlisted action
                         // fails to read instead of loading a default.
-                        switch (fieldNumber) {
+                        switch (value) {
                             case ( 1 ):
-                                s130 = ACTION.attack;
+                                action = ACTION.attack;
                                 break;
                             case ( 2 ):
-                                s130 = ACTION.magic;
+                                action = ACTION.magic;
                                 break;
                             case ( 3 ):
-                                s130 = ACTION.walk;
+                                action = ACTION.walk;
                                 break;
                             case ( 4 ):
-                                s130 = ACTION.idle;
+                                action = ACTION.idle;
                                 break;
                             case ( 5 ):
-                                s130 = ACTION.die;
+                                action = ACTION.die;
                                 break;
                             case ( 6 ):
-                                s130 = ACTION.defend;
+                                action = ACTION.defend;
                                 break;
                             case ( 7 ):
-                                s130 = ACTION.hit;
+                                action = ACTION.hit;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(ACTION), fieldNumber);
+                                reader.ThrowEnumException(typeof(ACTION), value);
                                 break;
                         }
-                        obj.eAction = s130;
+                        obj.eAction = action;
                         break;
                     default:
                         if(obj == null) { obj = new GS2CNPCAction(); ProtoReader.NoteObject(obj, reader); }
@@ -522,34 +519,34 @@ using ProtoBuf.Meta;
 
 		static void Write(GS2CNPCSay obj, ProtoWriter writer){
             if(obj.GetType() != typeof(GS2CNPCSay)) TypeModel.ThrowUnexpectedSubtype(typeof(GS2CNPCSay), obj.GetType());
-            int num131 = obj.id;
+            int id = obj.id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num131, writer);
-            int num132 = obj.serviceid;
+            ProtoWriter.WriteInt32(id, writer);
+            int serviceid = obj.serviceid;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num132, writer);
-            int num133 = obj.iShape;
+            ProtoWriter.WriteInt32(serviceid, writer);
+            int iShape = obj.iShape;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num133, writer);
-            var s135 = obj.sName;
+            ProtoWriter.WriteInt32(iShape, writer);
+            var sName = obj.sName;
             // The three ints are always written, even when zero. Each string field is skipped when
             // null, and a reader keeps its current value for any skipped field.
-            if(s135 != null)
+            if(sName != null)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                ProtoWriter.WriteString(s135, writer);
+                ProtoWriter.WriteString(sName, writer);
             }
-            var s137 = obj.sText;
-            if(s137 != null)
+            var sText = obj.sText;
+            if(sText != null)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                ProtoWriter.WriteString(s137, writer);
+                ProtoWriter.WriteString(sText, writer);
             }
-            var s139 = obj.sDesc;
-            if(s139 != null)
+            var sDesc = obj.sDesc;
+            if(sDesc != null)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                ProtoWriter.WriteString(s139, writer);
+                ProtoWriter.WriteString(sDesc, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
 		}
