@@ -69,16 +69,15 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 					}
 					// The current tGSServer is passed in so that a repeated field 2 merges into
 					// the existing object rather than replacing it.
-					PBMessage.LoginVertifyInfo _t__tmp_instance__LoginVertifyInfo_tGSServer = instance.tGSServer;
-					global::ProtoBuf.SubItemToken _t__tmp_token__tGSServer = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					PBMessage.LoginVertifyInfo t__tGSServer = Read(_t__tmp_instance__LoginVertifyInfo_tGSServer, reader);
+					PBMessage.LoginVertifyInfo current = instance.tGSServer;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					PBMessage.LoginVertifyInfo server = Read(current, reader);
 					// EndSubItem restores the reader's outer length limit. Without it the loop
 					// above would stop at the end of this sub-message.
-					global::ProtoBuf.ProtoReader.EndSubItem(_t__tmp_token__tGSServer, reader);
-					PBMessage.LoginVertifyInfo LoginVertifyInforInfo = t__tGSServer;
-					if(LoginVertifyInforInfo != null)
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if(server != null)
 					{
-						instance.tGSServer = LoginVertifyInforInfo;
+						instance.tGSServer = server;
 					}
 					break; 
 				}
@@ -89,14 +88,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginServer();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					PBMessage.LoginVertifyInfo _t__tmp_instance__LoginVertifyInfo_tFSServer = instance.tFSServer;
-					global::ProtoBuf.SubItemToken _t__tmp_token__tFSServer = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					PBMessage.LoginVertifyInfo t__tFSServer = Read(_t__tmp_instance__LoginVertifyInfo_tFSServer, reader);
-					global::ProtoBuf.ProtoReader.EndSubItem(_t__tmp_token__tFSServer, reader);
-					PBMessage.LoginVertifyInfo LoginVertifyInforInfo = t__tFSServer;
-					if(LoginVertifyInforInfo != null)
+					PBMessage.LoginVertifyInfo current = instance.tFSServer;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					PBMessage.LoginVertifyInfo server = Read(current, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if(server != null)
 					{
-						instance.tFSServer = LoginVertifyInforInfo;
+						instance.tFSServer = server;
 					}
 					break; 
 				}

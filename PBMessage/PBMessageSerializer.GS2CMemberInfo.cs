@@ -42,13 +42,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 					// The existing info is handed to Read so that a second field 1 merges into it.
 					// StartSubItem and EndSubItem must bracket that call, or the nested read would
 					// run past its length into the outer message.
-					PBMessage.MemberInfo _t__tmp_instance__MemberInfo_info = instance.info;
-					global::ProtoBuf.SubItemToken _t__tmp_token__info = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					PBMessage.MemberInfo t__info = Read(_t__tmp_instance__MemberInfo_info, reader);
-					global::ProtoBuf.ProtoReader.EndSubItem(_t__tmp_token__info, reader);
-					if (t__info != null)
+					PBMessage.MemberInfo current = instance.info;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					PBMessage.MemberInfo info = Read(current, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if (info != null)
 					{
-						instance.info = t__info;
+						instance.info = info;
 					}
 					break; 
 				}

@@ -42,21 +42,20 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					// Entries are appended to the existing list, if any, rather than replacing it.
-					List<PBMessage.GS2CMidList.MidInfo> list1 = instance.iMailList ?? new List<PBMessage.GS2CMidList.MidInfo>();
-					int num2 = reader.FieldNumber;
+					List<PBMessage.GS2CMidList.MidInfo> list = instance.iMailList ?? new List<PBMessage.GS2CMidList.MidInfo>();
+					int fieldNumber = reader.FieldNumber;
 					// TryReadFieldHeader consumes the next header only if it is field 1 again. A
 					// run of entries is therefore read in one pass, and any other field falls back
 					// to the outer switch.
 					do
 					{
-						var __tmp__list1 = list1;
-						global::ProtoBuf.SubItemToken _t__tmp_token__152 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Passing null gives every entry a fresh MidInfo instead of merging into a
 						// previous one.
-						PBMessage.GS2CMidList.MidInfo t__152 = Read((PBMessage.GS2CMidList.MidInfo)null, reader);
-						global::ProtoBuf.ProtoReader.EndSubItem(_t__tmp_token__152, reader);
-						__tmp__list1.Add(t__152);
-					} while (reader.TryReadFieldHeader(num2));
+						PBMessage.GS2CMidList.MidInfo item = Read((PBMessage.GS2CMidList.MidInfo)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					} while (reader.TryReadFieldHeader(fieldNumber));
 					break; 
 				}
 			default:
