@@ -22,8 +22,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.id = basenum;
+					int value = reader.ReadInt32();
+					instance.id = value;
 					break; 
 				}
 				case 2:
@@ -49,8 +49,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iGrade = basenum;
+					int value = reader.ReadInt32();
+					instance.iGrade = value;
 					break; 
 				}
 				case 4:
@@ -60,8 +60,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iShape = basenum;
+					int value = reader.ReadInt32();
+					instance.iShape = value;
 					break; 
 				}
 				case 5:
@@ -85,8 +85,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iHP = basenum;
+					int value = reader.ReadInt32();
+					instance.iHP = value;
 					break; 
 				}
 				case 7:
@@ -96,8 +96,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iHP_Max = basenum;
+					int value = reader.ReadInt32();
+					instance.iHP_Max = value;
 					break; 
 				}
 				case 8:
@@ -121,8 +121,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iStartTime = basenum;
+					int value = reader.ReadInt32();
+					instance.iStartTime = value;
 					break; 
 				}
 				case 10:
@@ -132,8 +132,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iNowTime = basenum;
+					int value = reader.ReadInt32();
+					instance.iNowTime = value;
 					break; 
 				}
 				case 11:
@@ -143,8 +143,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iCoin = basenum;
+					int value = reader.ReadInt32();
+					instance.iCoin = value;
 					break; 
 				}
 				case 12:
@@ -154,8 +154,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iGold = basenum;
+					int value = reader.ReadInt32();
+					instance.iGold = value;
 					break; 
 				}
 				case 13:
@@ -165,8 +165,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iExp = basenum;
+					int value = reader.ReadInt32();
+					instance.iExp = value;
 					break; 
 				}
 				case 14:
@@ -176,8 +176,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iExp_Next = basenum;
+					int value = reader.ReadInt32();
+					instance.iExp_Next = value;
 					break; 
 				}
 				case 15:
@@ -206,8 +206,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 					// 3 reads as -2. The writer must use SignedVariant for exactly these fields,
 					// and the other int fields must stay plain varint.
 					reader.Hint(WireType.SignedVariant);
-					int basenum = reader.ReadInt32();
-					instance.iOrg = basenum;
+					int value = reader.ReadInt32();
+					instance.iOrg = value;
 					break; 
 				}
 				case 17:
@@ -232,8 +232,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					reader.Hint(WireType.SignedVariant);
-					int basenum = reader.ReadInt32();
-					instance.iOrgPos = basenum;
+					int value = reader.ReadInt32();
+					instance.iOrgPos = value;
 					break; 
 				}
 				case 19:
@@ -244,8 +244,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					reader.Hint(WireType.SignedVariant);
-					int basenum = reader.ReadInt32();
-					instance.iBitFlag = basenum;
+					int value = reader.ReadInt32();
+					instance.iBitFlag = value;
 					break; 
 				}
 				case 20:
@@ -255,8 +255,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iTotalFight = basenum;
+					int value = reader.ReadInt32();
+					instance.iTotalFight = value;
 					break; 
 				}
 				case 21:
@@ -266,8 +266,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iDiamond = basenum;
+					int value = reader.ReadInt32();
+					instance.iDiamond = value;
 					break; 
 				}
 				case 22:
@@ -277,8 +277,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iItemFirstCharge = basenum;
+					int value = reader.ReadInt32();
+					instance.iItemFirstCharge = value;
 					break; 
 				}
 				case 23:
@@ -288,8 +288,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginProp();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.iRectMode = basenum;
+					int value = reader.ReadInt32();
+					instance.iRectMode = value;
 					break; 
 				}
 			default:

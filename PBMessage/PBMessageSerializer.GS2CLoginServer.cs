@@ -56,8 +56,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						instance = new PBMessage.GS2CLoginServer();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int basenum = reader.ReadInt32();
-					instance.pid = basenum;
+					int value = reader.ReadInt32();
+					instance.pid = value;
 					break; 
 				}
 				case 2:

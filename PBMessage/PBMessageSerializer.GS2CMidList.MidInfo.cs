@@ -66,8 +66,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 					}
 					// Without this hint a zigzag value is read raw, so -1 would arrive as 1.
 					reader.Hint(WireType.SignedVariant);
-					int basenum = reader.ReadInt32();
-					instance.iMail = basenum;
+					int value = reader.ReadInt32();
+					instance.iMail = value;
 					break; 
 				}
 				case 2:
@@ -103,8 +103,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					reader.Hint(WireType.SignedVariant);
-					int basenum = reader.ReadInt32();
-					instance.iSendTime = basenum;
+					int value = reader.ReadInt32();
+					instance.iSendTime = value;
 					break; 
 				}
 				case 5:
@@ -115,8 +115,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					reader.Hint(WireType.SignedVariant);
-					int basenum = reader.ReadInt32();
-					instance.iSaveTime = basenum;
+					int value = reader.ReadInt32();
+					instance.iSaveTime = value;
 					break; 
 				}
 			default:
