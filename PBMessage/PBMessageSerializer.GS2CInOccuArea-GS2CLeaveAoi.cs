@@ -10,817 +10,817 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     /// input held no fields. A null argument therefore still yields a non-null message, even for an
     /// empty payload.
     /// </summary>
-    private static PBMessage.GS2CHuoYue Read(PBMessage.GS2CHuoYue a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CHuoYue Read(PBMessage.GS2CHuoYue obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int d;
-            switch (c)
+            int value;
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CHuoYue o = (PBMessage.GS2CHuoYue)(a = new PBMessage.GS2CHuoYue());
+                        PBMessage.GS2CHuoYue created = (PBMessage.GS2CHuoYue)(obj = new PBMessage.GS2CHuoYue());
                         // NoteObject registers the new instance with the reader right after it is
                         // created, before any field is assigned, so that later references within
                         // the same stream can resolve to it.
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
                     // Field 1 is zigzag-encoded (SignedVariant), so small negative sums stay short
                     // on the wire. The hint must come before ReadInt32, or the raw varint would be
                     // taken as plain two's complement and -1 would decode as a large value.
-                    b.Hint(ProtoBuf.WireType.SignedVariant);
-                    d = b.ReadInt32();
-                    a.iSumYue = d;
+                    reader.Hint(ProtoBuf.WireType.SignedVariant);
+                    value = reader.ReadInt32();
+                    obj.iSumYue = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CHuoYue o3 = (PBMessage.GS2CHuoYue)(a = new PBMessage.GS2CHuoYue());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CHuoYue created = (PBMessage.GS2CHuoYue)(obj = new PBMessage.GS2CHuoYue());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
                     // New values are added to whatever the existing list already holds, so reading
                     // into an existing object appends rather than replaces.
-                    System.Collections.Generic.List<int> lList = a.iRewardList;
-                    if (lList == null)
-                        lList = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> list = obj.iRewardList;
+                    if (list == null)
+                        list = new System.Collections.Generic.List<int>();
                     // The reward list may arrive in either encoding. With unpacked encoding, each
                     // element has its own field-1 header. With packed encoding, a single
                     // length-delimited block carries all elements. Both branches must be kept so
                     // that either encoding decodes.
-                    if (b.WireType != ProtoBuf.WireType.String)
+                    if (reader.WireType != ProtoBuf.WireType.String)
                     {
-                        int tmp = b.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            b.Hint(ProtoBuf.WireType.SignedVariant);
-                            lList.Add(b.ReadInt32());
-                        } while (b.TryReadFieldHeader(tmp));
+                            reader.Hint(ProtoBuf.WireType.SignedVariant);
+                            list.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(b);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Packed elements are read until the sub-item's length is used up. An
                         // empty packed block adds nothing but is still consumed.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, b))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, reader))
                         {
-                            b.Hint(ProtoBuf.WireType.SignedVariant);
-                            lList.Add(b.ReadInt32());
+                            reader.Hint(ProtoBuf.WireType.SignedVariant);
+                            list.Add(reader.ReadInt32());
                         }
                         // EndSubItem must pair with StartSubItem so that the reader's position and
                         // length bookkeeping return to the enclosing message.
-                        ProtoBuf.ProtoReader.EndSubItem(stoken, b);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CHuoYue o7 = (PBMessage.GS2CHuoYue)(a = new PBMessage.GS2CHuoYue());
-                        ProtoBuf.ProtoReader.NoteObject(o7, b);
+                        PBMessage.GS2CHuoYue created = (PBMessage.GS2CHuoYue)(obj = new PBMessage.GS2CHuoYue());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
                     // Unknown field numbers are kept as extension data rather than dropped, so
                     // that Write can emit them again through AppendExtensionData.
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CHuoYue o8 = (PBMessage.GS2CHuoYue)(a = new PBMessage.GS2CHuoYue());
-            ProtoBuf.ProtoReader.NoteObject(o8, b);
+            PBMessage.GS2CHuoYue created = (PBMessage.GS2CHuoYue)(obj = new PBMessage.GS2CHuoYue());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CInOccuArea a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CInOccuArea obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base, because its extra members would be lost.
-        if (a.GetType() != typeof(PBMessage.GS2CInOccuArea))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CInOccuArea), a.GetType());
-        bool bWherein = a.bWherein;
+        if (obj.GetType() != typeof(PBMessage.GS2CInOccuArea))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CInOccuArea), obj.GetType());
+        bool bWherein = obj.bWherein;
         // A bool is written as a plain varint: true becomes 1 and false becomes 0. Field 1 is
         // always written, even when the value is false.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(bWherein, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(bWherein, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Field 1 is the only known field. Any other field number goes to extension data.
     /// </summary>
-    private static PBMessage.GS2CInOccuArea Read(PBMessage.GS2CInOccuArea a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CInOccuArea Read(PBMessage.GS2CInOccuArea obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            switch (c)
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInOccuArea o = (PBMessage.GS2CInOccuArea)(a = new PBMessage.GS2CInOccuArea());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CInOccuArea created = (PBMessage.GS2CInOccuArea)(obj = new PBMessage.GS2CInOccuArea());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    bool bWherein = b.ReadBoolean();
-                    a.bWherein = bWherein;
+                    bool value = reader.ReadBoolean();
+                    obj.bWherein = value;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInOccuArea o3 = (PBMessage.GS2CInOccuArea)(a = new PBMessage.GS2CInOccuArea());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CInOccuArea created = (PBMessage.GS2CInOccuArea)(obj = new PBMessage.GS2CInOccuArea());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CInOccuArea o4 = (PBMessage.GS2CInOccuArea)(a = new PBMessage.GS2CInOccuArea());
-            ProtoBuf.ProtoReader.NoteObject(o4, b);
+            PBMessage.GS2CInOccuArea created = (PBMessage.GS2CInOccuArea)(obj = new PBMessage.GS2CInOccuArea());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CInputUI a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CInputUI obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CInputUI))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CInputUI), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CInputUI))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CInputUI), obj.GetType());
         // Int32 fields in this message are always written, including zero values. Strings are
         // written only when they are non-null, so a null string leaves no bytes and reads back as
         // the property's default.
-        int iSeq = a.iSeq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(iSeq, b);
-        int iService = a.iService;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(iService, b);
-        string sCluster = a.sCluster;
+        int iSeq = obj.iSeq;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iSeq, writer);
+        int iService = obj.iService;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iService, writer);
+        string sCluster = obj.sCluster;
         // A null check guards the write because WriteString cannot encode null. An empty string is
         // still written, as a zero-length field.
         if (sCluster != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sCluster, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sCluster, writer);
         }
-        string sTitle = a.sTitle;
+        string sTitle = obj.sTitle;
         if (sTitle != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sTitle, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sTitle, writer);
         }
-        string sMsg = a.sMsg;
+        string sMsg = obj.sMsg;
         if (sMsg != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sMsg, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sMsg, writer);
         }
-        string sSure = a.sSure;
+        string sSure = obj.sSure;
         if (sSure != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sSure, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sSure, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Int fields here use plain varints, unlike the SignedVariant fields elsewhere. A negative
     /// value therefore takes ten bytes on the wire.
     /// </summary>
-    private static PBMessage.GS2CInputUI Read(PBMessage.GS2CInputUI a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CInputUI Read(PBMessage.GS2CInputUI obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int d;
-            switch (c)
+            int value;
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.iSeq = d;
+                    value = reader.ReadInt32();
+                    obj.iSeq = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o3 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.iService = d;
+                    value = reader.ReadInt32();
+                    obj.iService = value;
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o5 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o5, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sCluster = b.ReadString();
+                    string sCluster = reader.ReadString();
                     // This check keeps the current value if a null is ever returned. A string that
                     // is present but empty still overwrites it.
                     if (sCluster != null)
-                        a.sCluster = sCluster;
+                        obj.sCluster = sCluster;
                     break;
                 case 4:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o6 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o6, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sTitle = b.ReadString();
+                    string sTitle = reader.ReadString();
                     if (sTitle != null)
-                        a.sTitle = sTitle;
+                        obj.sTitle = sTitle;
                     break;
                 case 5:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o7 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o7, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sMsg = b.ReadString();
+                    string sMsg = reader.ReadString();
                     if (sMsg != null)
-                        a.sMsg = sMsg;
+                        obj.sMsg = sMsg;
                     break;
                 case 6:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o8 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o8, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sSure = b.ReadString();
+                    string sSure = reader.ReadString();
                     if (sSure != null)
-                        a.sSure = sSure;
+                        obj.sSure = sSure;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CInputUI o10 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-                        ProtoBuf.ProtoReader.NoteObject(o10, b);
+                        PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CInputUI o11 = (PBMessage.GS2CInputUI)(a = new PBMessage.GS2CInputUI());
-            ProtoBuf.ProtoReader.NoteObject(o11, b);
+            PBMessage.GS2CInputUI created = (PBMessage.GS2CInputUI)(obj = new PBMessage.GS2CInputUI());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CItemAmount a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CItemAmount obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CItemAmount))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CItemAmount), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CItemAmount))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CItemAmount), obj.GetType());
         // Both fields are always written, so a zero id or a zero amount still goes on the wire.
-        int id = a.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
-        int iAmount = a.iAmount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(iAmount, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        int id = obj.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+        int iAmount = obj.iAmount;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iAmount, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CItemAmount Read(PBMessage.GS2CItemAmount a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CItemAmount Read(PBMessage.GS2CItemAmount obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int d;
-            switch (c)
+            int value;
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemAmount o = (PBMessage.GS2CItemAmount)(a = new PBMessage.GS2CItemAmount());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CItemAmount created = (PBMessage.GS2CItemAmount)(obj = new PBMessage.GS2CItemAmount());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.id = d;
+                    value = reader.ReadInt32();
+                    obj.id = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemAmount o3 = (PBMessage.GS2CItemAmount)(a = new PBMessage.GS2CItemAmount());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CItemAmount created = (PBMessage.GS2CItemAmount)(obj = new PBMessage.GS2CItemAmount());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.iAmount = d;
+                    value = reader.ReadInt32();
+                    obj.iAmount = value;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemAmount o5 = (PBMessage.GS2CItemAmount)(a = new PBMessage.GS2CItemAmount());
-                        ProtoBuf.ProtoReader.NoteObject(o5, b);
+                        PBMessage.GS2CItemAmount created = (PBMessage.GS2CItemAmount)(obj = new PBMessage.GS2CItemAmount());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CItemAmount o6 = (PBMessage.GS2CItemAmount)(a = new PBMessage.GS2CItemAmount());
-            ProtoBuf.ProtoReader.NoteObject(o6, b);
+            PBMessage.GS2CItemAmount created = (PBMessage.GS2CItemAmount)(obj = new PBMessage.GS2CItemAmount());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CItemDesc a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CItemDesc obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CItemDesc))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CItemDesc), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CItemDesc))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CItemDesc), obj.GetType());
         // The id is written unconditionally. The description is written only when it is non-null.
-        int id = a.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
-        string sDesc = a.sDesc;
+        int id = obj.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+        string sDesc = obj.sDesc;
         if (sDesc != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sDesc, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sDesc, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CItemDesc Read(PBMessage.GS2CItemDesc a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CItemDesc Read(PBMessage.GS2CItemDesc obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            switch (c)
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemDesc o = (PBMessage.GS2CItemDesc)(a = new PBMessage.GS2CItemDesc());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CItemDesc created = (PBMessage.GS2CItemDesc)(obj = new PBMessage.GS2CItemDesc());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    int d = b.ReadInt32();
-                    a.id = d;
+                    int value = reader.ReadInt32();
+                    obj.id = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemDesc o3 = (PBMessage.GS2CItemDesc)(a = new PBMessage.GS2CItemDesc());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CItemDesc created = (PBMessage.GS2CItemDesc)(obj = new PBMessage.GS2CItemDesc());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sDesc = b.ReadString();
-                    if (sDesc != null)
-                        a.sDesc = sDesc;
+                    string text = reader.ReadString();
+                    if (text != null)
+                        obj.sDesc = text;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemDesc o5 = (PBMessage.GS2CItemDesc)(a = new PBMessage.GS2CItemDesc());
-                        ProtoBuf.ProtoReader.NoteObject(o5, b);
+                        PBMessage.GS2CItemDesc created = (PBMessage.GS2CItemDesc)(obj = new PBMessage.GS2CItemDesc());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CItemDesc o6 = (PBMessage.GS2CItemDesc)(a = new PBMessage.GS2CItemDesc());
-            ProtoBuf.ProtoReader.NoteObject(o6, b);
+            PBMessage.GS2CItemDesc created = (PBMessage.GS2CItemDesc)(obj = new PBMessage.GS2CItemDesc());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CItemMove a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CItemMove obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CItemMove))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CItemMove), a.GetType());
-        int id = a.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
+        if (obj.GetType() != typeof(PBMessage.GS2CItemMove))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CItemMove), obj.GetType());
+        int id = obj.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         // The position is written as a plain varint, so a negative iPos costs ten bytes.
-        int iPos = a.iPos;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(iPos, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        int iPos = obj.iPos;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iPos, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CItemMove Read(PBMessage.GS2CItemMove a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CItemMove Read(PBMessage.GS2CItemMove obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int d;
-            switch (c)
+            int value;
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemMove o = (PBMessage.GS2CItemMove)(a = new PBMessage.GS2CItemMove());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CItemMove created = (PBMessage.GS2CItemMove)(obj = new PBMessage.GS2CItemMove());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.id = d;
+                    value = reader.ReadInt32();
+                    obj.id = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemMove o3 = (PBMessage.GS2CItemMove)(a = new PBMessage.GS2CItemMove());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CItemMove created = (PBMessage.GS2CItemMove)(obj = new PBMessage.GS2CItemMove());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.iPos = d;
+                    value = reader.ReadInt32();
+                    obj.iPos = value;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CItemMove o5 = (PBMessage.GS2CItemMove)(a = new PBMessage.GS2CItemMove());
-                        ProtoBuf.ProtoReader.NoteObject(o5, b);
+                        PBMessage.GS2CItemMove created = (PBMessage.GS2CItemMove)(obj = new PBMessage.GS2CItemMove());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CItemMove o6 = (PBMessage.GS2CItemMove)(a = new PBMessage.GS2CItemMove());
-            ProtoBuf.ProtoReader.NoteObject(o6, b);
+            PBMessage.GS2CItemMove created = (PBMessage.GS2CItemMove)(obj = new PBMessage.GS2CItemMove());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CJoinInvite a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CJoinInvite obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CJoinInvite))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CJoinInvite), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CJoinInvite))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CJoinInvite), obj.GetType());
         // tid is always written, and sName only when it is non-null.
-        int tid = a.tid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(tid, b);
-        string sName = a.sName;
+        int tid = obj.tid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(tid, writer);
+        string sName = obj.sName;
         if (sName != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sName, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sName, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CJoinInvite Read(PBMessage.GS2CJoinInvite a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CJoinInvite Read(PBMessage.GS2CJoinInvite obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            switch (c)
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CJoinInvite o = (PBMessage.GS2CJoinInvite)(a = new PBMessage.GS2CJoinInvite());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CJoinInvite created = (PBMessage.GS2CJoinInvite)(obj = new PBMessage.GS2CJoinInvite());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    int d = b.ReadInt32();
-                    a.tid = d;
+                    int value = reader.ReadInt32();
+                    obj.tid = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CJoinInvite o3 = (PBMessage.GS2CJoinInvite)(a = new PBMessage.GS2CJoinInvite());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CJoinInvite created = (PBMessage.GS2CJoinInvite)(obj = new PBMessage.GS2CJoinInvite());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sName = b.ReadString();
-                    if (sName != null)
-                        a.sName = sName;
+                    string text = reader.ReadString();
+                    if (text != null)
+                        obj.sName = text;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CJoinInvite o5 = (PBMessage.GS2CJoinInvite)(a = new PBMessage.GS2CJoinInvite());
-                        ProtoBuf.ProtoReader.NoteObject(o5, b);
+                        PBMessage.GS2CJoinInvite created = (PBMessage.GS2CJoinInvite)(obj = new PBMessage.GS2CJoinInvite());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CJoinInvite o6 = (PBMessage.GS2CJoinInvite)(a = new PBMessage.GS2CJoinInvite());
-            ProtoBuf.ProtoReader.NoteObject(o6, b);
+            PBMessage.GS2CJoinInvite created = (PBMessage.GS2CJoinInvite)(obj = new PBMessage.GS2CJoinInvite());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CJubaoOrgDescUI a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CJubaoOrgDescUI obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CJubaoOrgDescUI))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CJubaoOrgDescUI), a.GetType());
-        int id = a.id;
+        if (obj.GetType() != typeof(PBMessage.GS2CJubaoOrgDescUI))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CJubaoOrgDescUI), obj.GetType());
+        int id = obj.id;
         // The writer uses SignedVariant for id here, and the matching Read hints SignedVariant.
         // The two must change together, or negative ids will decode wrongly.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(id, b);
-        string sName = a.sName;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+        string sName = obj.sName;
         if (sName != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sName, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sName, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CJubaoOrgDescUI Read(PBMessage.GS2CJubaoOrgDescUI a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CJubaoOrgDescUI Read(PBMessage.GS2CJubaoOrgDescUI obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            switch (c)
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CJubaoOrgDescUI o = (PBMessage.GS2CJubaoOrgDescUI)(a = new PBMessage.GS2CJubaoOrgDescUI());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CJubaoOrgDescUI created = (PBMessage.GS2CJubaoOrgDescUI)(obj = new PBMessage.GS2CJubaoOrgDescUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.Hint(ProtoBuf.WireType.SignedVariant);
-                    int d = b.ReadInt32();
-                    a.id = d;
+                    reader.Hint(ProtoBuf.WireType.SignedVariant);
+                    int value = reader.ReadInt32();
+                    obj.id = value;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CJubaoOrgDescUI o3 = (PBMessage.GS2CJubaoOrgDescUI)(a = new PBMessage.GS2CJubaoOrgDescUI());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CJubaoOrgDescUI created = (PBMessage.GS2CJubaoOrgDescUI)(obj = new PBMessage.GS2CJubaoOrgDescUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sName = b.ReadString();
-                    if (sName != null)
-                        a.sName = sName;
+                    string text = reader.ReadString();
+                    if (text != null)
+                        obj.sName = text;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CJubaoOrgDescUI o5 = (PBMessage.GS2CJubaoOrgDescUI)(a = new PBMessage.GS2CJubaoOrgDescUI());
-                        ProtoBuf.ProtoReader.NoteObject(o5, b);
+                        PBMessage.GS2CJubaoOrgDescUI created = (PBMessage.GS2CJubaoOrgDescUI)(obj = new PBMessage.GS2CJubaoOrgDescUI());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CJubaoOrgDescUI o6 = (PBMessage.GS2CJubaoOrgDescUI)(a = new PBMessage.GS2CJubaoOrgDescUI());
-            ProtoBuf.ProtoReader.NoteObject(o6, b);
+            PBMessage.GS2CJubaoOrgDescUI created = (PBMessage.GS2CJubaoOrgDescUI)(obj = new PBMessage.GS2CJubaoOrgDescUI());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CKcpLoginSuc a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CKcpLoginSuc obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CKcpLoginSuc))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKcpLoginSuc), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CKcpLoginSuc))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKcpLoginSuc), obj.GetType());
         // This message has no declared fields. Only extension data is written, so an instance with
         // none encodes to zero bytes.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CKcpLoginSuc Read(PBMessage.GS2CKcpLoginSuc a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CKcpLoginSuc Read(PBMessage.GS2CKcpLoginSuc obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             // Every incoming field is unknown to this type, so all of them are stored as extension
             // data.
-            if (a == null)
+            if (obj == null)
             {
-                PBMessage.GS2CKcpLoginSuc o = (PBMessage.GS2CKcpLoginSuc)(a = new PBMessage.GS2CKcpLoginSuc());
-                ProtoBuf.ProtoReader.NoteObject(o, b);
+                PBMessage.GS2CKcpLoginSuc created = (PBMessage.GS2CKcpLoginSuc)(obj = new PBMessage.GS2CKcpLoginSuc());
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
             }
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CKcpLoginSuc o1 = (PBMessage.GS2CKcpLoginSuc)(a = new PBMessage.GS2CKcpLoginSuc());
-            ProtoBuf.ProtoReader.NoteObject(o1, b);
+            PBMessage.GS2CKcpLoginSuc created = (PBMessage.GS2CKcpLoginSuc)(obj = new PBMessage.GS2CKcpLoginSuc());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CKickMember a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CKickMember obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CKickMember))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKickMember), a.GetType());
-        int pid = a.pid;
+        if (obj.GetType() != typeof(PBMessage.GS2CKickMember))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKickMember), obj.GetType());
+        int pid = obj.pid;
         // pid is zigzag-encoded. The Hint in Read must stay in step with this wire type.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(pid, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(pid, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CKickMember Read(PBMessage.GS2CKickMember a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CKickMember Read(PBMessage.GS2CKickMember obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            switch (c)
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKickMember o = (PBMessage.GS2CKickMember)(a = new PBMessage.GS2CKickMember());
-                        ProtoBuf.ProtoReader.NoteObject(o, b);
+                        PBMessage.GS2CKickMember created = (PBMessage.GS2CKickMember)(obj = new PBMessage.GS2CKickMember());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.Hint(ProtoBuf.WireType.SignedVariant);
-                    int d = b.ReadInt32();
-                    a.pid = d;
+                    reader.Hint(ProtoBuf.WireType.SignedVariant);
+                    int value = reader.ReadInt32();
+                    obj.pid = value;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKickMember o3 = (PBMessage.GS2CKickMember)(a = new PBMessage.GS2CKickMember());
-                        ProtoBuf.ProtoReader.NoteObject(o3, b);
+                        PBMessage.GS2CKickMember created = (PBMessage.GS2CKickMember)(obj = new PBMessage.GS2CKickMember());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CKickMember o4 = (PBMessage.GS2CKickMember)(a = new PBMessage.GS2CKickMember());
-            ProtoBuf.ProtoReader.NoteObject(o4, b);
+            PBMessage.GS2CKickMember created = (PBMessage.GS2CKickMember)(obj = new PBMessage.GS2CKickMember());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CKickPlayer a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CKickPlayer obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CKickPlayer))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKickPlayer), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CKickPlayer))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKickPlayer), obj.GetType());
         // This message has no declared fields, so only any preserved extension data is written.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CKickPlayer Read(PBMessage.GS2CKickPlayer a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CKickPlayer Read(PBMessage.GS2CKickPlayer obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (obj == null)
             {
-                PBMessage.GS2CKickPlayer o = (PBMessage.GS2CKickPlayer)(a = new PBMessage.GS2CKickPlayer());
-                ProtoBuf.ProtoReader.NoteObject(o, b);
+                PBMessage.GS2CKickPlayer created = (PBMessage.GS2CKickPlayer)(obj = new PBMessage.GS2CKickPlayer());
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
             }
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CKickPlayer o1 = (PBMessage.GS2CKickPlayer)(a = new PBMessage.GS2CKickPlayer());
-            ProtoBuf.ProtoReader.NoteObject(o1, b);
+            PBMessage.GS2CKickPlayer created = (PBMessage.GS2CKickPlayer)(obj = new PBMessage.GS2CKickPlayer());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CKillTongJi a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CKillTongJi obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CKillTongJi))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKillTongJi), a.GetType());
+        if (obj.GetType() != typeof(PBMessage.GS2CKillTongJi))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CKillTongJi), obj.GetType());
         // A null list writes nothing, and an empty list also writes nothing. Each element becomes
         // its own field-1 entry, so the list is never packed.
-        System.Collections.Generic.List<PBMessage.DamageInfo> lInfoList = a.infoList;
-        if (lInfoList != null)
+        System.Collections.Generic.List<PBMessage.DamageInfo> list = obj.infoList;
+        if (list != null)
         {
-            foreach (PBMessage.DamageInfo obj in lInfoList)
+            foreach (PBMessage.DamageInfo item in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem wrap each DamageInfo in a length prefix. The nested
                 // Write must run between them.
-                ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoWriter.StartSubItem(obj, b);
-                Write(obj, b);
-                ProtoBuf.ProtoWriter.EndSubItem(stoken, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        string sAttacker = a.sAttacker;
+        string sAttacker = obj.sAttacker;
         if (sAttacker != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(sAttacker, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sAttacker, writer);
         }
-        int iHeroId = a.iHeroId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(iHeroId, b);
-        int iGrade = a.iGrade;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(iGrade, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        int iHeroId = obj.iHeroId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iHeroId, writer);
+        int iGrade = obj.iGrade;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(iGrade, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static PBMessage.GS2CKillTongJi Read(PBMessage.GS2CKillTongJi a, ProtoBuf.ProtoReader b)
+    private static PBMessage.GS2CKillTongJi Read(PBMessage.GS2CKillTongJi obj, ProtoBuf.ProtoReader reader)
     {
-        int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int d;
-            switch (c)
+            int value;
+            switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKillTongJi o7 = (PBMessage.GS2CKillTongJi)(a = new PBMessage.GS2CKillTongJi());
-                        ProtoBuf.ProtoReader.NoteObject(o7, b);
+                        PBMessage.GS2CKillTongJi created = (PBMessage.GS2CKillTongJi)(obj = new PBMessage.GS2CKillTongJi());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    System.Collections.Generic.List<PBMessage.DamageInfo> lInfoList = a.infoList;
-                    if (lInfoList == null)
-                        lInfoList = new System.Collections.Generic.List<PBMessage.DamageInfo>();
-                    // Here d temporarily holds the field number so that TryReadFieldHeader can
+                    System.Collections.Generic.List<PBMessage.DamageInfo> list = obj.infoList;
+                    if (list == null)
+                        list = new System.Collections.Generic.List<PBMessage.DamageInfo>();
+                    // Here value temporarily holds the field number so that TryReadFieldHeader can
                     // keep reading consecutive field-1 entries.
-                    d = b.FieldNumber;
+                    value = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(b);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read create a fresh DamageInfo for every
                         // element.
-                        PBMessage.DamageInfo item = Read((PBMessage.DamageInfo)null, b);
-                        ProtoBuf.ProtoReader.EndSubItem(stoken, b);
-                        // A list created here, when a.infoList was null, is not assigned back to
+                        PBMessage.DamageInfo item = Read((PBMessage.DamageInfo)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        // A list created here, when obj.infoList was null, is not assigned back to
                         // the message.
-                        lInfoList.Add(item);
-                    } while (b.TryReadFieldHeader(d));
+                        list.Add(item);
+                    } while (reader.TryReadFieldHeader(value));
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKillTongJi o12 = (PBMessage.GS2CKillTongJi)(a = new PBMessage.GS2CKillTongJi());
-                        ProtoBuf.ProtoReader.NoteObject(o12, b);
+                        PBMessage.GS2CKillTongJi created = (PBMessage.GS2CKillTongJi)(obj = new PBMessage.GS2CKillTongJi());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    string sAttacker = b.ReadString();
-                    if (sAttacker != null)
-                        a.sAttacker = sAttacker;
+                    string text = reader.ReadString();
+                    if (text != null)
+                        obj.sAttacker = text;
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKillTongJi o13 = (PBMessage.GS2CKillTongJi)(a = new PBMessage.GS2CKillTongJi());
-                        ProtoBuf.ProtoReader.NoteObject(o13, b);
+                        PBMessage.GS2CKillTongJi created = (PBMessage.GS2CKillTongJi)(obj = new PBMessage.GS2CKillTongJi());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.iHeroId = d;
+                    value = reader.ReadInt32();
+                    obj.iHeroId = value;
                     break;
                 case 4:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKillTongJi o15 = (PBMessage.GS2CKillTongJi)(a = new PBMessage.GS2CKillTongJi());
-                        ProtoBuf.ProtoReader.NoteObject(o15, b);
+                        PBMessage.GS2CKillTongJi created = (PBMessage.GS2CKillTongJi)(obj = new PBMessage.GS2CKillTongJi());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    d = b.ReadInt32();
-                    a.iGrade = d;
+                    value = reader.ReadInt32();
+                    obj.iGrade = value;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
-                        PBMessage.GS2CKillTongJi o17 = (PBMessage.GS2CKillTongJi)(a = new PBMessage.GS2CKillTongJi());
-                        ProtoBuf.ProtoReader.NoteObject(o17, b);
+                        PBMessage.GS2CKillTongJi created = (PBMessage.GS2CKillTongJi)(obj = new PBMessage.GS2CKillTongJi());
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            PBMessage.GS2CKillTongJi o18 = (PBMessage.GS2CKillTongJi)(a = new PBMessage.GS2CKillTongJi());
-            ProtoBuf.ProtoReader.NoteObject(o18, b);
+            PBMessage.GS2CKillTongJi created = (PBMessage.GS2CKillTongJi)(obj = new PBMessage.GS2CKillTongJi());
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(PBMessage.GS2CLeaveAoi a, ProtoBuf.ProtoWriter b)
+    private static void Write(PBMessage.GS2CLeaveAoi obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PBMessage.GS2CLeaveAoi))
-            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CLeaveAoi), a.GetType());
-        int scene_id = a.scene_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(scene_id, b);
-        int eid = a.eid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(eid, b);
+        if (obj.GetType() != typeof(PBMessage.GS2CLeaveAoi))
+            ThrowUnexpectedSubtype(typeof(PBMessage.GS2CLeaveAoi), obj.GetType());
+        int scene_id = obj.scene_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(scene_id, writer);
+        int eid = obj.eid;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(eid, writer);
         // -1 acts as the default for absorber and shadow. A field at -1 is not written, and on
         // reading the missing field leaves whatever default the object sets. Any other value,
         // including 0, is written.
-        int absorber = a.absorber;
+        int absorber = obj.absorber;
         if (absorber != -1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(absorber, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(absorber, writer);
         }
-        int shadow = a.shadow;
+        int shadow = obj.shadow;
         if (shadow != -1)
         {
             // Like absorber, shadow uses a plain varint, so any negative value other than -1 is
             // written using ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(shadow, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(shadow, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
