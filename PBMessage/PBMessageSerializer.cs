@@ -9,862 +9,862 @@ using PBMessage.baseaoi;
 public sealed partial class PBMessageSerializer : TypeModel
 {
 
-    private static void Write(ACTION a, ProtoWriter b)
+    private static void Write(ACTION obj, ProtoWriter writer)
     {
         // The header goes out before the value is mapped, so every member written below must use
         // field 1 with a varint.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        if (a == ACTION.attack)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (obj == ACTION.attack)
         {
-            ProtoWriter.WriteInt32(1, b);
+            ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (a == ACTION.magic)
+        if (obj == ACTION.magic)
         {
-            ProtoWriter.WriteInt32(2, b);
+            ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (a == ACTION.walk)
+        if (obj == ACTION.walk)
         {
-            ProtoWriter.WriteInt32(3, b);
+            ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (a == ACTION.idle)
+        if (obj == ACTION.idle)
         {
-            ProtoWriter.WriteInt32(4, b);
+            ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (a == ACTION.die)
+        if (obj == ACTION.die)
         {
-            ProtoWriter.WriteInt32(5, b);
+            ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (a == ACTION.defend)
+        if (obj == ACTION.defend)
         {
-            ProtoWriter.WriteInt32(6, b);
+            ProtoWriter.WriteInt32(6, writer);
             return;
         }
-        if (a == ACTION.hit)
+        if (obj == ACTION.hit)
         {
-            ProtoWriter.WriteInt32(7, b);
+            ProtoWriter.WriteInt32(7, writer);
             return;
         }
-        ProtoWriter.ThrowEnumException(b, a);
+        ProtoWriter.ThrowEnumException(writer, obj);
     }
     /// <summary>
     /// The incoming value is not consulted; the result depends only on the wire number. Each branch
     /// compares against the enum's underlying value, while Write emits the literals 1 to 7, so the
     /// two agree only while the members keep those values.
     /// </summary>
-    private static ACTION Read(ACTION a, ProtoReader b)
+    private static ACTION Read(ACTION obj, ProtoReader reader)
     {
         ACTION action = default(ACTION);
-        int num = b.ReadInt32();
-        if (num == (int)ACTION.attack)
+        int value = reader.ReadInt32();
+        if (value == (int)ACTION.attack)
         {
             action = ACTION.attack;
         }
-        else if (num == (int)ACTION.magic)
+        else if (value == (int)ACTION.magic)
         {
             action = ACTION.magic;
         }
-        else if (num == (int)ACTION.walk)
+        else if (value == (int)ACTION.walk)
         {
             action = ACTION.walk;
         }
-        else if (num == (int)ACTION.idle)
+        else if (value == (int)ACTION.idle)
         {
             action = ACTION.idle;
         }
-        else if (num == (int)ACTION.die)
+        else if (value == (int)ACTION.die)
         {
             action = ACTION.die;
         }
-        else if (num == (int)ACTION.defend)
+        else if (value == (int)ACTION.defend)
         {
             action = ACTION.defend;
         }
         else
         {
-            if (num != (int)ACTION.hit)
+            if (value != (int)ACTION.hit)
             {
                 // Any wire number outside the seven members throws here instead of producing an
                 // undefined enum value.
-                b.ThrowEnumException(typeof(ACTION), num);
+                reader.ThrowEnumException(typeof(ACTION), value);
                 return action;
             }
             action = ACTION.hit;
         }
         return action;
     }
-    private static void Write(Badge a, ProtoWriter b)
+    private static void Write(Badge obj, ProtoWriter writer)
     {
         // Only the exact type is accepted. A derived type would carry members this writer does not
         // know, so it is rejected instead of being silently truncated.
-        if (a.GetType() != typeof(Badge))
+        if (obj.GetType() != typeof(Badge))
         {
-            ThrowUnexpectedSubtype(typeof(Badge), a.GetType());
+            ThrowUnexpectedSubtype(typeof(Badge), obj.GetType());
         }
         // id and iStar are always written, even when 0. Only iRank is skipped at its default.
-        int id = a.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(id, b);
-        int iStar = a.iStar;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(iStar, b);
-        int iRank = a.iRank;
+        int id = obj.id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(id, writer);
+        int iStar = obj.iStar;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(iStar, writer);
+        int iRank = obj.iRank;
         if (iRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(iRank, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iRank, writer);
         }
         // Unknown fields captured on read are written back last. A message from a newer sender
         // therefore passes through this code without losing data.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static Badge Read(Badge a, ProtoReader b)
+    private static Badge Read(Badge obj, ProtoReader reader)
     {
-        int fieldNumber;
+        int num;
         // ReadFieldHeader returns 0 at the end of the message or sub-item. Fields may arrive in
         // any order, and a repeated field overwrites the earlier value.
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (fieldNumber == 1)
+            if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    Badge badge = new Badge();
+                    Badge created = new Badge();
                     // The object is created only on the first field and registered with the reader
                     // before any value is set, so reference tracking sees it while it is still
                     // being filled.
-                    ProtoReader.NoteObject(badge, b);
-                    a = badge;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int id = b.ReadInt32();
-                a.id = id;
+                int value = reader.ReadInt32();
+                obj.id = value;
             }
-            else if (fieldNumber == 2)
+            else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    Badge badge2 = new Badge();
-                    ProtoReader.NoteObject(badge2, b);
-                    a = badge2;
+                    Badge created = new Badge();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int iStar = b.ReadInt32();
-                a.iStar = iStar;
+                int value = reader.ReadInt32();
+                obj.iStar = value;
             }
-            else if (fieldNumber == 3)
+            else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    Badge badge3 = new Badge();
-                    ProtoReader.NoteObject(badge3, b);
-                    a = badge3;
+                    Badge created = new Badge();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int iRank = b.ReadInt32();
-                a.iRank = iRank;
+                int value = reader.ReadInt32();
+                obj.iRank = value;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    Badge badge4 = new Badge();
-                    ProtoReader.NoteObject(badge4, b);
-                    a = badge4;
+                    Badge created = new Badge();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // Any field number not handled above is kept on the object rather than discarded,
                 // so Write can re-emit it.
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
         }
         // An empty message still yields a new instance with its initial values, so this method
         // never returns null.
-        if (a == null)
+        if (obj == null)
         {
-            Badge badge5 = new Badge();
-            ProtoReader.NoteObject(badge5, b);
-            a = badge5;
+            Badge created = new Badge();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
-    private static void Write(AiInfo a, ProtoWriter b)
+    private static void Write(AiInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(AiInfo))
+        if (obj.GetType() != typeof(AiInfo))
         {
-            ThrowUnexpectedSubtype(typeof(AiInfo), a.GetType());
+            ThrowUnexpectedSubtype(typeof(AiInfo), obj.GetType());
         }
-        int ai_owner_pid = a.ai_owner_pid;
+        int ai_owner_pid = obj.ai_owner_pid;
         // -1 is treated as "not set" and skipped to save space. This only round-trips if AiInfo
         // starts ai_owner_pid at -1. Otherwise a sender's -1 would come back as the type's initial
         // value.
         if (ai_owner_pid != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(ai_owner_pid, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ai_owner_pid, writer);
         }
-        int open_ai = a.open_ai;
+        int open_ai = obj.open_ai;
         if (open_ai != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(open_ai, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(open_ai, writer);
         }
-        int ai_num = a.ai_num;
+        int ai_num = obj.ai_num;
         // Unlike the two fields above, ai_num treats 0 as its default. Changing either default on
         // the type requires changing the test here.
         if (ai_num != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(ai_num, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ai_num, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static AiInfo Read(AiInfo a, ProtoReader b)
+    private static AiInfo Read(AiInfo obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (fieldNumber == 1)
+            if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    AiInfo aiInfo = new AiInfo();
-                    ProtoReader.NoteObject(aiInfo, b);
-                    a = aiInfo;
+                    AiInfo created = new AiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int ai_owner_pid = b.ReadInt32();
-                a.ai_owner_pid = ai_owner_pid;
+                int value = reader.ReadInt32();
+                obj.ai_owner_pid = value;
             }
-            else if (fieldNumber == 2)
+            else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    AiInfo aiInfo2 = new AiInfo();
-                    ProtoReader.NoteObject(aiInfo2, b);
-                    a = aiInfo2;
+                    AiInfo created = new AiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int open_ai = b.ReadInt32();
-                a.open_ai = open_ai;
+                int value = reader.ReadInt32();
+                obj.open_ai = value;
             }
-            else if (fieldNumber == 3)
+            else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    AiInfo aiInfo3 = new AiInfo();
-                    ProtoReader.NoteObject(aiInfo3, b);
-                    a = aiInfo3;
+                    AiInfo created = new AiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int ai_num = b.ReadInt32();
-                a.ai_num = ai_num;
+                int value = reader.ReadInt32();
+                obj.ai_num = value;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    AiInfo aiInfo4 = new AiInfo();
-                    ProtoReader.NoteObject(aiInfo4, b);
-                    a = aiInfo4;
+                    AiInfo created = new AiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            AiInfo aiInfo5 = new AiInfo();
-            ProtoReader.NoteObject(aiInfo5, b);
-            a = aiInfo5;
+            AiInfo created = new AiInfo();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
-    private static void Write(BuffInfo a, ProtoWriter b)
+    private static void Write(BuffInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(BuffInfo))
+        if (obj.GetType() != typeof(BuffInfo))
         {
-            ThrowUnexpectedSubtype(typeof(BuffInfo), a.GetType());
+            ThrowUnexpectedSubtype(typeof(BuffInfo), obj.GetType());
         }
-        int id = a.id;
+        int id = obj.id;
         // Both fields are always written, so a reader sees explicit zeros instead of relying on
         // initial values.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(id, b);
-        int overlay = a.overlay;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(overlay, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(id, writer);
+        int overlay = obj.overlay;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(overlay, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static BuffInfo Read(BuffInfo a, ProtoReader b)
+    private static BuffInfo Read(BuffInfo obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (fieldNumber == 1)
+            if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    BuffInfo buffInfo = new BuffInfo();
-                    ProtoReader.NoteObject(buffInfo, b);
-                    a = buffInfo;
+                    BuffInfo created = new BuffInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int id = b.ReadInt32();
-                a.id = id;
+                int value = reader.ReadInt32();
+                obj.id = value;
             }
-            else if (fieldNumber == 2)
+            else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    BuffInfo buffInfo2 = new BuffInfo();
-                    ProtoReader.NoteObject(buffInfo2, b);
-                    a = buffInfo2;
+                    BuffInfo created = new BuffInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int overlay = b.ReadInt32();
-                a.overlay = overlay;
+                int value = reader.ReadInt32();
+                obj.overlay = value;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    BuffInfo buffInfo3 = new BuffInfo();
-                    ProtoReader.NoteObject(buffInfo3, b);
-                    a = buffInfo3;
+                    BuffInfo created = new BuffInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            BuffInfo buffInfo4 = new BuffInfo();
-            ProtoReader.NoteObject(buffInfo4, b);
-            a = buffInfo4;
+            BuffInfo created = new BuffInfo();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
-    private static void Write(Door a, ProtoWriter b)
+    private static void Write(Door obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(Door))
+        if (obj.GetType() != typeof(Door))
         {
-            ThrowUnexpectedSubtype(typeof(Door), a.GetType());
+            ThrowUnexpectedSubtype(typeof(Door), obj.GetType());
         }
-        bool bPass = a.bPass;
+        bool bPass = obj.bPass;
         // bPass is written even when false, costing 2 bytes: header plus value.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(bPass, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(bPass, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static Door Read(Door a, ProtoReader b)
+    private static Door Read(Door obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (fieldNumber == 1)
+            if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    Door door = new Door();
-                    ProtoReader.NoteObject(door, b);
-                    a = door;
+                    Door created = new Door();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                bool bPass = b.ReadBoolean();
-                a.bPass = bPass;
+                bool value = reader.ReadBoolean();
+                obj.bPass = value;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    Door door2 = new Door();
-                    ProtoReader.NoteObject(door2, b);
-                    a = door2;
+                    Door created = new Door();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            Door door3 = new Door();
-            ProtoReader.NoteObject(door3, b);
-            a = door3;
+            Door created = new Door();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
-    private static void Write(EntityAoiInfo a, ProtoWriter b)
+    private static void Write(EntityAoiInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(EntityAoiInfo))
+        if (obj.GetType() != typeof(EntityAoiInfo))
         {
-            ThrowUnexpectedSubtype(typeof(EntityAoiInfo), a.GetType());
+            ThrowUnexpectedSubtype(typeof(EntityAoiInfo), obj.GetType());
         }
-        int type = a.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(type, b);
-        int entity_id = a.entity_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(entity_id, b);
-        int status = a.status;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(status, b);
-        SupplyInfo supply = a.supply;
+        int type = obj.type;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(type, writer);
+        int entity_id = obj.entity_id;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(entity_id, writer);
+        int status = obj.status;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(status, writer);
+        SupplyInfo supply = obj.supply;
         if (supply != null)
         {
             // Nested messages are length-prefixed. The StartSubItem/EndSubItem pair fills in the
             // length once the body is written, so nothing may be written between Write and
             // EndSubItem.
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(supply, b);
-            Write(supply, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(supply, writer);
+            Write(supply, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        SourceArea area = a.area;
+        SourceArea area = obj.area;
         if (area != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(area, b);
-            Write(area, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(area, writer);
+            Write(area, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        Door door = a.door;
+        Door door = obj.door;
         if (door != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(door, b);
-            Write(door, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(door, writer);
+            Write(door, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static EntityAoiInfo Read(EntityAoiInfo a, ProtoReader b)
+    private static EntityAoiInfo Read(EntityAoiInfo obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (fieldNumber == 1)
+            if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo, b);
-                    a = entityAoiInfo;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int type = b.ReadInt32();
-                a.type = type;
+                int value = reader.ReadInt32();
+                obj.type = value;
             }
-            else if (fieldNumber == 2)
+            else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo2 = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo2, b);
-                    a = entityAoiInfo2;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int entity_id = b.ReadInt32();
-                a.entity_id = entity_id;
+                int value = reader.ReadInt32();
+                obj.entity_id = value;
             }
-            else if (fieldNumber == 3)
+            else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo3 = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo3, b);
-                    a = entityAoiInfo3;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int status = b.ReadInt32();
-                a.status = status;
+                int value = reader.ReadInt32();
+                obj.status = value;
             }
-            else if (fieldNumber == 4)
+            else if (num == 4)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo4 = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo4, b);
-                    a = entityAoiInfo4;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // The current supply is passed to the nested reader so it can merge into it. A
                 // repeated field 4 then updates that object instead of starting a fresh one.
-                SupplyInfo supplyInfo = a.supply;
+                SupplyInfo supplyInfo = obj.supply;
                 // StartSubItem limits the nested Read to this field's bytes. Its header loop ends
                 // at the sub-item boundary, and EndSubItem moves the reader past it.
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                SupplyInfo supply = Read(supplyInfo, b);
-                ProtoReader.EndSubItem(token, b);
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                SupplyInfo supply = Read(supplyInfo, reader);
+                ProtoReader.EndSubItem(token, reader);
                 supplyInfo = supply;
                 // The existing supply is replaced only when the nested read gives back an object.
                 // A null result leaves it unchanged.
                 if (supplyInfo != null)
                 {
-                    a.supply = supplyInfo;
+                    obj.supply = supplyInfo;
                 }
             }
-            else if (fieldNumber == 5)
+            else if (num == 5)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo5 = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo5, b);
-                    a = entityAoiInfo5;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                SourceArea sourceArea = a.area;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                SourceArea area = Read(sourceArea, b);
-                ProtoReader.EndSubItem(token, b);
+                SourceArea sourceArea = obj.area;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                SourceArea area = Read(sourceArea, reader);
+                ProtoReader.EndSubItem(token, reader);
                 sourceArea = area;
                 if (sourceArea != null)
                 {
-                    a.area = sourceArea;
+                    obj.area = sourceArea;
                 }
             }
-            else if (fieldNumber == 6)
+            else if (num == 6)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo6 = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo6, b);
-                    a = entityAoiInfo6;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // The current door is passed in so a second field 6 merges into it. Read(Door)
                 // never returns null, so the assignment below always happens.
-                Door door = a.door;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                Door door2 = Read(door, b);
-                ProtoReader.EndSubItem(token, b);
-                door = door2;
-                if (door != null)
+                Door current = obj.door;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                Door door = Read(current, reader);
+                ProtoReader.EndSubItem(token, reader);
+                current = door;
+                if (current != null)
                 {
-                    a.door = door;
+                    obj.door = current;
                 }
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    EntityAoiInfo entityAoiInfo7 = new EntityAoiInfo();
-                    ProtoReader.NoteObject(entityAoiInfo7, b);
-                    a = entityAoiInfo7;
+                    EntityAoiInfo created = new EntityAoiInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            EntityAoiInfo entityAoiInfo8 = new EntityAoiInfo();
-            ProtoReader.NoteObject(entityAoiInfo8, b);
-            a = entityAoiInfo8;
+            EntityAoiInfo created = new EntityAoiInfo();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
-    private static void Write(ModelInfo a, ProtoWriter b)
+    private static void Write(ModelInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ModelInfo))
+        if (obj.GetType() != typeof(ModelInfo))
         {
-            ThrowUnexpectedSubtype(typeof(ModelInfo), a.GetType());
+            ThrowUnexpectedSubtype(typeof(ModelInfo), obj.GetType());
         }
-        int model = a.model;
+        int model = obj.model;
         // All seven fields are written unconditionally, each at least 2 bytes. A ModelInfo
         // therefore takes at least 14 bytes plus any extension data.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(model, b);
-        int rweapon = a.rweapon;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(rweapon, b);
-        int lweapon = a.lweapon;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(lweapon, b);
-        int scale = a.scale;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(scale, b);
-        int mat = a.mat;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt32(mat, b);
-        int addon = a.addon;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        ProtoWriter.WriteInt32(addon, b);
-        int model_enemy = a.model_enemy;
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        ProtoWriter.WriteInt32(model_enemy, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(model, writer);
+        int rweapon = obj.rweapon;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(rweapon, writer);
+        int lweapon = obj.lweapon;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(lweapon, writer);
+        int scale = obj.scale;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(scale, writer);
+        int mat = obj.mat;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(mat, writer);
+        int addon = obj.addon;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(addon, writer);
+        int model_enemy = obj.model_enemy;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(model_enemy, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ModelInfo Read(ModelInfo a, ProtoReader b)
+    private static ModelInfo Read(ModelInfo obj, ProtoReader reader)
     {
-        int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (fieldNumber == 1)
+            if (num == 1)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo, b);
-                    a = modelInfo;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int model = b.ReadInt32();
-                a.model = model;
+                int value = reader.ReadInt32();
+                obj.model = value;
             }
-            else if (fieldNumber == 2)
+            else if (num == 2)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo2 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo2, b);
-                    a = modelInfo2;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int rweapon = b.ReadInt32();
-                a.rweapon = rweapon;
+                int value = reader.ReadInt32();
+                obj.rweapon = value;
             }
-            else if (fieldNumber == 3)
+            else if (num == 3)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo3 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo3, b);
-                    a = modelInfo3;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int lweapon = b.ReadInt32();
-                a.lweapon = lweapon;
+                int value = reader.ReadInt32();
+                obj.lweapon = value;
             }
-            else if (fieldNumber == 4)
+            else if (num == 4)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo4 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo4, b);
-                    a = modelInfo4;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int scale = b.ReadInt32();
-                a.scale = scale;
+                int value = reader.ReadInt32();
+                obj.scale = value;
             }
-            else if (fieldNumber == 5)
+            else if (num == 5)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo5 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo5, b);
-                    a = modelInfo5;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int mat = b.ReadInt32();
-                a.mat = mat;
+                int value = reader.ReadInt32();
+                obj.mat = value;
             }
-            else if (fieldNumber == 6)
+            else if (num == 6)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo6 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo6, b);
-                    a = modelInfo6;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int addon = b.ReadInt32();
-                a.addon = addon;
+                int value = reader.ReadInt32();
+                obj.addon = value;
             }
-            else if (fieldNumber == 7)
+            else if (num == 7)
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo7 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo7, b);
-                    a = modelInfo7;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int model_enemy = b.ReadInt32();
-                a.model_enemy = model_enemy;
+                int value = reader.ReadInt32();
+                obj.model_enemy = value;
             }
             else
             {
-                if (a == null)
+                if (obj == null)
                 {
-                    ModelInfo modelInfo8 = new ModelInfo();
-                    ProtoReader.NoteObject(modelInfo8, b);
-                    a = modelInfo8;
+                    ModelInfo created = new ModelInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
             }
         }
-        if (a == null)
+        if (obj == null)
         {
-            ModelInfo modelInfo9 = new ModelInfo();
-            ProtoReader.NoteObject(modelInfo9, b);
-            a = modelInfo9;
+            ModelInfo created = new ModelInfo();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
-    private static void Write(PlayerAoiInfo a, ProtoWriter b)
+    private static void Write(PlayerAoiInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(PlayerAoiInfo))
+        if (obj.GetType() != typeof(PlayerAoiInfo))
         {
-            ThrowUnexpectedSubtype(typeof(PlayerAoiInfo), a.GetType());
+            ThrowUnexpectedSubtype(typeof(PlayerAoiInfo), obj.GetType());
         }
-        string name = a.name;
+        string name = obj.name;
         // A null name, or one equal to the literal compared here, is not written at all. The
         // reader then keeps whatever value a new PlayerAoiInfo starts with, so this literal must
         // match that initial value or a round trip changes the name.
         if (name != null && name != "'\\0'")
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(name, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int pid = a.pid;
+        int pid = obj.pid;
         // A negative int32 is encoded as a 10-byte varint. Skipping -1 saves 11 bytes per field: 1
         // header byte plus 10 value bytes.
         if (pid != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(pid, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(pid, writer);
         }
-        int status = a.status;
+        int status = obj.status;
         if (status != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(status, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(status, writer);
         }
-        int hp = a.hp;
+        int hp = obj.hp;
         if (hp != -1)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(hp, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(hp, writer);
         }
-        int max_hp = a.max_hp;
+        int max_hp = obj.max_hp;
         if (max_hp != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(max_hp, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(max_hp, writer);
         }
-        ModelInfo model = a.model;
+        ModelInfo model = obj.model;
         // Nested objects are skipped only when null. An empty ModelInfo is still written as a
         // zero-length sub-item.
         if (model != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(model, b);
-            Write(model, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(model, writer);
+            Write(model, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int acstate = a.acstate;
+        int acstate = obj.acstate;
         if (acstate != -1)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(acstate, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(acstate, writer);
         }
-        int title = a.title;
+        int title = obj.title;
         if (title != -1)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(title, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(title, writer);
         }
-        int speed = a.speed;
+        int speed = obj.speed;
         if (speed != -1)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteInt32(speed, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(speed, writer);
         }
-        int curweapon = a.curweapon;
+        int curweapon = obj.curweapon;
         if (curweapon != -1)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(curweapon, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(curweapon, writer);
         }
-        int roletype = a.roletype;
+        int roletype = obj.roletype;
         if (roletype != -1)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(roletype, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(roletype, writer);
         }
-        int camp = a.camp;
+        int camp = obj.camp;
         if (camp != -1)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(camp, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(camp, writer);
         }
-        int action = a.action;
+        int action = obj.action;
         if (action != -1)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(action, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(action, writer);
         }
-        int dp = a.dp;
+        int dp = obj.dp;
         if (dp != -1)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(dp, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(dp, writer);
         }
-        int max_dp = a.max_dp;
+        int max_dp = obj.max_dp;
         if (max_dp != -1)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            ProtoWriter.WriteInt32(max_dp, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(max_dp, writer);
         }
-        int protect = a.protect;
+        int protect = obj.protect;
         if (protect != -1)
         {
             // From field 16 on, the header needs two bytes. For example, (16 << 3) | 0 = 128,
             // which no longer fits in one varint byte, while field 15 gives 120.
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            ProtoWriter.WriteInt32(protect, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(protect, writer);
         }
-        SimpleBuffInfo simple_buff = a.simple_buff;
+        SimpleBuffInfo simple_buff = obj.simple_buff;
         if (simple_buff != null)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(simple_buff, b);
-            Write(simple_buff, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(simple_buff, writer);
+            Write(simple_buff, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int damage = a.damage;
+        int damage = obj.damage;
         if (damage != -1)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
-            ProtoWriter.WriteInt32(damage, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(damage, writer);
         }
-        int ep = a.ep;
+        int ep = obj.ep;
         if (ep != -1)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-            ProtoWriter.WriteInt32(ep, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ep, writer);
         }
-        int max_ep = a.max_ep;
+        int max_ep = obj.max_ep;
         if (max_ep != -1)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-            ProtoWriter.WriteInt32(max_ep, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(max_ep, writer);
         }
-        AiInfo ai = a.ai;
+        AiInfo ai = obj.ai;
         if (ai != null)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(ai, b);
-            Write(ai, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(ai, writer);
+            Write(ai, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int battle_grade = a.battle_grade;
+        int battle_grade = obj.battle_grade;
         if (battle_grade != -1)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            ProtoWriter.WriteInt32(battle_grade, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battle_grade, writer);
         }
-        int battle_exp = a.battle_exp;
+        int battle_exp = obj.battle_exp;
         if (battle_exp != -1)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-            ProtoWriter.WriteInt32(battle_exp, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battle_exp, writer);
         }
-        int battle_exp_next = a.battle_exp_next;
+        int battle_exp_next = obj.battle_exp_next;
         if (battle_exp_next != -1)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
-            ProtoWriter.WriteInt32(battle_exp_next, b);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battle_exp_next, writer);
         }
-        int monster_type = a.monster_type;
+        int monster_type = obj.monster_type;
         if (monster_type != -1)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
-            ProtoWriter.WriteInt32(monster_type, b);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(monster_type, writer);
         }
-        int iMS = a.iMS;
+        int iMS = obj.iMS;
         // iMS, unlike its neighbours, uses 0 as its skipped default. A -1 here is written on the
         // wire.
         if (iMS != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
-            ProtoWriter.WriteInt32(iMS, b);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iMS, writer);
         }
-        int invisible = a.invisible;
+        int invisible = obj.invisible;
         if (invisible != -1)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
-            ProtoWriter.WriteInt32(invisible, b);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(invisible, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
