@@ -8,35 +8,35 @@ using System.Collections.Generic;
 			/// Writes a Scenes table as a sequence of field-1 sub-messages, one per item, followed
 			/// by any unknown fields kept from an earlier read.
 			/// </summary>
-			private static void Write(XlsSpace.scenes.Scenes a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.scenes.Scenes obj,ProtoBuf.ProtoWriter writer)
 			{
 				// Only the exact type is accepted. A subclass could carry fields this writer knows
 				// nothing about, so it is rejected instead of being written partially.
-				if (((object)a).GetType() != (object)typeof(XlsSpace.scenes.Scenes))
+				if (obj.GetType() != typeof(XlsSpace.scenes.Scenes))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Scenes), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Scenes), obj.GetType());
 				}
-				List<XlsSpace.scenes.Scenes.Item> f = a.datas;
+				List<XlsSpace.scenes.Scenes.Item> list = obj.datas;
 				// A null list and an empty list both write nothing, so a reader cannot tell them
 				// apart.
-				if (f != null)
+				if (list != null)
 				{
-					foreach (XlsSpace.scenes.Scenes.Item g in f)
+					foreach (XlsSpace.scenes.Scenes.Item item in list)
 					{
 						// Each item gets its own header and length prefix, so the order of the
 						// list is kept on the wire.
-						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 						// The token from StartSubItem must be passed to the matching EndSubItem
 						// before the next header is written, or the length prefix of this item
 						// will be wrong.
-						ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(g, b);
-						Write(g, b);
-						ProtoBuf.ProtoWriter.EndSubItem(e, b);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+						Write(item, writer);
+						ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
 				// Unknown fields always go after the known ones. Their original position in the
 				// stream is not kept across a round trip.
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
@@ -44,935 +44,931 @@ using System.Collections.Generic;
 			/// when the first field arrives, or at the end, so even an empty message returns a
 			/// non-null object.
 			/// </summary>
-			private static XlsSpace.scenes.Scenes Read(XlsSpace.scenes.Scenes a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.scenes.Scenes Read(XlsSpace.scenes.Scenes obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
+				int num;
 				// A header of zero or less means the end of this message or sub-message.
-				while ((c = b.ReadFieldHeader()) > 0)
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					if (c != 1)
+					if (num != 1)
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.scenes.Scenes g = new XlsSpace.scenes.Scenes();
+							XlsSpace.scenes.Scenes created = new XlsSpace.scenes.Scenes();
 							// NoteObject registers the new instance with the reader before any of
 							// its fields are read, so the reader can track it as the current
 							// object.
-							ProtoBuf.ProtoReader.NoteObject(g, b);
-							a = g;
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// Any field number other than 1 is stored as extension data instead of
 						// being dropped, so writing the object again emits it unchanged.
-						b.AppendExtensionData((ProtoBuf.IExtensible)a);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
-					if (a == null)
+					if (obj == null)
 					{
-						XlsSpace.scenes.Scenes j = new XlsSpace.scenes.Scenes();
-						ProtoBuf.ProtoReader.NoteObject(j, b);
-						a = j;
+						XlsSpace.scenes.Scenes created = new XlsSpace.scenes.Scenes();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<XlsSpace.scenes.Scenes.Item> d = a.datas;
-					if (d == null)
+					List<XlsSpace.scenes.Scenes.Item> list = obj.datas;
+					if (list == null)
 					{
-						d = new List<XlsSpace.scenes.Scenes.Item>();
+						list = new List<XlsSpace.scenes.Scenes.Item>();
 					}
 					// Consecutive entries with the same field number are read in one pass.
 					// TryReadFieldHeader consumes the next header only when it matches.
-					int e = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<XlsSpace.scenes.Scenes.Item> h = d;
-						ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Passing null makes every element a fresh instance. Existing items are
 						// never merged.
-						XlsSpace.scenes.Scenes.Item i = Read((XlsSpace.scenes.Scenes.Item)null, b);
-						ProtoBuf.ProtoReader.EndSubItem(f, b);
-						h.Add(i);
+						XlsSpace.scenes.Scenes.Item item = Read((XlsSpace.scenes.Scenes.Item)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(e));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.scenes.Scenes l = new XlsSpace.scenes.Scenes();
-					ProtoBuf.ProtoReader.NoteObject(l, b);
-					a = l;
+					XlsSpace.scenes.Scenes created = new XlsSpace.scenes.Scenes();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// Scalar fields equal to 0, null or "" are skipped. Reading then leaves those members
 			/// untouched, so a zero value and a missing value look the same.
 			/// </summary>
-			private static void Write(XlsSpace.scenes.Scenes.Item a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.scenes.Scenes.Item obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.scenes.Scenes.Item))
+				if (obj.GetType() != typeof(XlsSpace.scenes.Scenes.Item))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Scenes.Item), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Scenes.Item), obj.GetType());
 				}
-				int g = a.id;
-				if (g != 0)
+				int id = obj.id;
+				if (id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					// Int32 values are written as varints. A negative value such as -1 takes 10
 					// bytes, while 0 to 127 take 1 byte.
-					ProtoBuf.ProtoWriter.WriteInt32(g, b);
+					ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 				}
-				string h = a.id_name;
+				string id_name = obj.id_name;
 				// Null and empty strings are both omitted.
-				if (h != null && !(h == ""))
+				if (id_name != null && !(id_name == ""))
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-					ProtoBuf.ProtoWriter.WriteString(h, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(id_name, writer);
 				}
-				string i = a.show_name;
-				if (i != null && !(i == ""))
+				string show_name = obj.show_name;
+				if (show_name != null && !(show_name == ""))
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-					ProtoBuf.ProtoWriter.WriteString(i, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(show_name, writer);
 				}
-				int j = a.res_id;
-				if (j != 0)
+				int res_id = obj.res_id;
+				if (res_id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(j, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(res_id, writer);
 				}
-				List<int> k = a.big_treat;
-				if (k != null)
+				List<int> big_treat = obj.big_treat;
+				if (big_treat != null)
 				{
 					// Repeated numbers are written unpacked, with a header before every element.
 					// The reader accepts both this form and the packed form.
-					foreach (int l in k)
+					foreach (int item in big_treat)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-						ProtoBuf.ProtoWriter.WriteInt32(l, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 					}
 				}
-				List<int> m = a.small_treat;
-				if (m != null)
+				List<int> small_treat = obj.small_treat;
+				if (small_treat != null)
 				{
-					foreach (int n in m)
+					foreach (int item in small_treat)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-						ProtoBuf.ProtoWriter.WriteInt32(n, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 					}
 				}
-				List<float> o = a.lbpos;
-				if (o != null)
+				List<float> lbpos = obj.lbpos;
+				if (lbpos != null)
 				{
-					foreach (float p in o)
+					foreach (float item in lbpos)
 					{
 						// Floats use Fixed32, so each element costs 1 header byte plus 4 data
 						// bytes. For example, two lbpos values take 10 bytes.
-						ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, b);
-						ProtoBuf.ProtoWriter.WriteSingle(p, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
+						ProtoBuf.ProtoWriter.WriteSingle(item, writer);
 					}
 				}
-				List<float> q = a.rtpos;
-				if (q != null)
+				List<float> rtpos = obj.rtpos;
+				if (rtpos != null)
 				{
-					foreach (float r in q)
+					foreach (float item in rtpos)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, b);
-						ProtoBuf.ProtoWriter.WriteSingle(r, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
+						ProtoBuf.ProtoWriter.WriteSingle(item, writer);
 					}
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
 			/// Field numbers 1 to 8 map to the members in the order the writer emits them. Changing
 			/// a number makes existing data load into the wrong member.
 			/// </summary>
-			private static XlsSpace.scenes.Scenes.Item Read(XlsSpace.scenes.Scenes.Item a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.scenes.Scenes.Item Read(XlsSpace.scenes.Scenes.Item obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
-				while ((c = b.ReadFieldHeader()) > 0)
+				int num;
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					int d;
-					if (c != 1)
+					int value;
+					if (num != 1)
 					{
-						string e;
-						if (c != 2)
+						string text;
+						if (num != 2)
 						{
-							if (c != 3)
+							if (num != 3)
 							{
-								if (c != 4)
+								if (num != 4)
 								{
-									List<int> f;
-									if (c != 5)
+									List<int> list;
+									if (num != 5)
 									{
-										if (c != 6)
+										if (num != 6)
 										{
-											List<float> g;
-											if (c != 7)
+											List<float> positions;
+											if (num != 7)
 											{
-												if (c != 8)
+												if (num != 8)
 												{
-													if (a == null)
+													if (obj == null)
 													{
-														XlsSpace.scenes.Scenes.Item t = new XlsSpace.scenes.Scenes.Item();
-														ProtoBuf.ProtoReader.NoteObject(t, b);
-														a = t;
+														XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+														ProtoBuf.ProtoReader.NoteObject(created, reader);
+														obj = created;
 													}
-													b.AppendExtensionData((ProtoBuf.IExtensible)a);
+													reader.AppendExtensionData(obj);
 													continue;
 												}
-												if (a == null)
+												if (obj == null)
 												{
-													XlsSpace.scenes.Scenes.Item r = new XlsSpace.scenes.Scenes.Item();
-													ProtoBuf.ProtoReader.NoteObject(r, b);
-													a = r;
+													XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+													ProtoBuf.ProtoReader.NoteObject(created, reader);
+													obj = created;
 												}
-												g = a.rtpos;
-												if (g == null)
+												positions = obj.rtpos;
+												if (positions == null)
 												{
-													g = new List<float>();
+													positions = new List<float>();
 												}
 												// Anything other than a length-delimited wire type
 												// means unpacked floats, so they are read one per
 												// header until a different field number appears.
-												if (b.WireType != ProtoBuf.WireType.String)
+												if (reader.WireType != ProtoBuf.WireType.String)
 												{
-													d = b.FieldNumber;
+													value = reader.FieldNumber;
 													do
 													{
-														g.Add(b.ReadSingle());
+														positions.Add(reader.ReadSingle());
 													}
-													while (b.TryReadFieldHeader(d));
+													while (reader.TryReadFieldHeader(value));
 												}
 												else
 												{
 													// A length-delimited field 8 holds packed floats.
 													// HasSubValue stops at the end of the packed block.
-													ProtoBuf.SubItemToken q = ProtoBuf.ProtoReader.StartSubItem(b);
-													while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b))
+													ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+													while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader))
 													{
-														g.Add(b.ReadSingle());
+														positions.Add(reader.ReadSingle());
 													}
-													ProtoBuf.ProtoReader.EndSubItem(q, b);
+													ProtoBuf.ProtoReader.EndSubItem(token, reader);
 												}
 												continue;
 											}
-											if (a == null)
+											if (obj == null)
 											{
-												XlsSpace.scenes.Scenes.Item p = new XlsSpace.scenes.Scenes.Item();
-												ProtoBuf.ProtoReader.NoteObject(p, b);
-												a = p;
+												XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+												ProtoBuf.ProtoReader.NoteObject(created, reader);
+												obj = created;
 											}
-											g = a.lbpos;
-											if (g == null)
+											positions = obj.lbpos;
+											if (positions == null)
 											{
-												g = new List<float>();
+												positions = new List<float>();
 											}
-											if (b.WireType != ProtoBuf.WireType.String)
+											if (reader.WireType != ProtoBuf.WireType.String)
 											{
-												d = b.FieldNumber;
+												value = reader.FieldNumber;
 												do
 												{
-													g.Add(b.ReadSingle());
+													positions.Add(reader.ReadSingle());
 												}
-												while (b.TryReadFieldHeader(d));
+												while (reader.TryReadFieldHeader(value));
 											}
 											else
 											{
-												ProtoBuf.SubItemToken o = ProtoBuf.ProtoReader.StartSubItem(b);
-												while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b))
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+												while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader))
 												{
-													g.Add(b.ReadSingle());
+													positions.Add(reader.ReadSingle());
 												}
-												ProtoBuf.ProtoReader.EndSubItem(o, b);
+												ProtoBuf.ProtoReader.EndSubItem(token, reader);
 											}
 											continue;
 										}
-										if (a == null)
+										if (obj == null)
 										{
-											XlsSpace.scenes.Scenes.Item n = new XlsSpace.scenes.Scenes.Item();
-											ProtoBuf.ProtoReader.NoteObject(n, b);
-											a = n;
+											XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+											ProtoBuf.ProtoReader.NoteObject(created, reader);
+											obj = created;
 										}
-										f = a.small_treat;
-										if (f == null)
+										list = obj.small_treat;
+										if (list == null)
 										{
-											f = new List<int>();
+											list = new List<int>();
 										}
 										// The same packed/unpacked handling as for the floats, but
 										// with varint elements.
-										if (b.WireType != ProtoBuf.WireType.String)
+										if (reader.WireType != ProtoBuf.WireType.String)
 										{
-											d = b.FieldNumber;
+											value = reader.FieldNumber;
 											do
 											{
-												f.Add(b.ReadInt32());
+												list.Add(reader.ReadInt32());
 											}
-											while (b.TryReadFieldHeader(d));
+											while (reader.TryReadFieldHeader(value));
 										}
 										else
 										{
-											ProtoBuf.SubItemToken l = ProtoBuf.ProtoReader.StartSubItem(b);
-											while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+											ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+											while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 											{
-												f.Add(b.ReadInt32());
+												list.Add(reader.ReadInt32());
 											}
-											ProtoBuf.ProtoReader.EndSubItem(l, b);
+											ProtoBuf.ProtoReader.EndSubItem(token, reader);
 										}
 										continue;
 									}
-									if (a == null)
+									if (obj == null)
 									{
-										XlsSpace.scenes.Scenes.Item j = new XlsSpace.scenes.Scenes.Item();
-										ProtoBuf.ProtoReader.NoteObject(j, b);
-										a = j;
+										XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+										ProtoBuf.ProtoReader.NoteObject(created, reader);
+										obj = created;
 									}
-									f = a.big_treat;
-									if (f == null)
+									list = obj.big_treat;
+									if (list == null)
 									{
-										f = new List<int>();
+										list = new List<int>();
 									}
-									if (b.WireType != ProtoBuf.WireType.String)
+									if (reader.WireType != ProtoBuf.WireType.String)
 									{
-										d = b.FieldNumber;
+										value = reader.FieldNumber;
 										do
 										{
-											f.Add(b.ReadInt32());
+											list.Add(reader.ReadInt32());
 										}
-										while (b.TryReadFieldHeader(d));
+										while (reader.TryReadFieldHeader(value));
 									}
 									else
 									{
-										ProtoBuf.SubItemToken k = ProtoBuf.ProtoReader.StartSubItem(b);
-										while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+										ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+										while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 										{
-											f.Add(b.ReadInt32());
+											list.Add(reader.ReadInt32());
 										}
-										ProtoBuf.ProtoReader.EndSubItem(k, b);
+										ProtoBuf.ProtoReader.EndSubItem(token, reader);
 									}
 									continue;
 								}
-								if (a == null)
+								if (obj == null)
 								{
-									XlsSpace.scenes.Scenes.Item i = new XlsSpace.scenes.Scenes.Item();
-									ProtoBuf.ProtoReader.NoteObject(i, b);
-									a = i;
+									XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+									ProtoBuf.ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
 								// A repeated scalar header overwrites the earlier value, so the
 								// last occurrence wins.
-								d = b.ReadInt32();
-								a.res_id = d;
+								value = reader.ReadInt32();
+								obj.res_id = value;
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									XlsSpace.scenes.Scenes.Item h = new XlsSpace.scenes.Scenes.Item();
-									ProtoBuf.ProtoReader.NoteObject(h, b);
-									a = h;
+									XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+									ProtoBuf.ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
-								e = b.ReadString();
+								text = reader.ReadString();
 								// A null string leaves the current value in place instead of
 								// clearing it.
-								if (e != null)
+								if (text != null)
 								{
-									a.show_name = e;
+									obj.show_name = text;
 								}
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								XlsSpace.scenes.Scenes.Item s = new XlsSpace.scenes.Scenes.Item();
-								ProtoBuf.ProtoReader.NoteObject(s, b);
-								a = s;
+								XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+								ProtoBuf.ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
-							e = b.ReadString();
-							if (e != null)
+							text = reader.ReadString();
+							if (text != null)
 							{
-								a.id_name = e;
+								obj.id_name = text;
 							}
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.scenes.Scenes.Item u = new XlsSpace.scenes.Scenes.Item();
-							ProtoBuf.ProtoReader.NoteObject(u, b);
-							a = u;
+							XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						d = b.ReadInt32();
-						a.id = d;
+						value = reader.ReadInt32();
+						obj.id = value;
 					}
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.scenes.Scenes.Item v = new XlsSpace.scenes.Scenes.Item();
-					ProtoBuf.ProtoReader.NoteObject(v, b);
-					a = v;
+					XlsSpace.scenes.Scenes.Item created = new XlsSpace.scenes.Scenes.Item();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// Same layout as Scenes: field 1 repeats one Teleporters.Item per entry, and other
 			/// fields are kept as extension data.
 			/// </summary>
-			private static void Write(XlsSpace.scenes.Teleporters a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.scenes.Teleporters obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.scenes.Teleporters))
+				if (obj.GetType() != typeof(XlsSpace.scenes.Teleporters))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Teleporters), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Teleporters), obj.GetType());
 				}
-				List<XlsSpace.scenes.Teleporters.Item> f = a.datas;
-				if (f != null)
+				List<XlsSpace.scenes.Teleporters.Item> list = obj.datas;
+				if (list != null)
 				{
-					foreach (XlsSpace.scenes.Teleporters.Item g in f)
+					foreach (XlsSpace.scenes.Teleporters.Item item in list)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(g, b);
-						Write(g, b);
-						ProtoBuf.ProtoWriter.EndSubItem(e, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+						Write(item, writer);
+						ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
 			/// Same reading rules as Scenes. Items are read one field-1 run at a time, and an empty
 			/// stream still yields an instance.
 			/// </summary>
-			private static XlsSpace.scenes.Teleporters Read(XlsSpace.scenes.Teleporters a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.scenes.Teleporters Read(XlsSpace.scenes.Teleporters obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
-				while ((c = b.ReadFieldHeader()) > 0)
+				int num;
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					if (c != 1)
+					if (num != 1)
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.scenes.Teleporters g = new XlsSpace.scenes.Teleporters();
-							ProtoBuf.ProtoReader.NoteObject(g, b);
-							a = g;
+							XlsSpace.scenes.Teleporters created = new XlsSpace.scenes.Teleporters();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						b.AppendExtensionData((ProtoBuf.IExtensible)a);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
-					if (a == null)
+					if (obj == null)
 					{
-						XlsSpace.scenes.Teleporters j = new XlsSpace.scenes.Teleporters();
-						ProtoBuf.ProtoReader.NoteObject(j, b);
-						a = j;
+						XlsSpace.scenes.Teleporters created = new XlsSpace.scenes.Teleporters();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<XlsSpace.scenes.Teleporters.Item> d = a.datas;
-					if (d == null)
+					List<XlsSpace.scenes.Teleporters.Item> list = obj.datas;
+					if (list == null)
 					{
-						d = new List<XlsSpace.scenes.Teleporters.Item>();
+						list = new List<XlsSpace.scenes.Teleporters.Item>();
 					}
-					int e = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<XlsSpace.scenes.Teleporters.Item> h = d;
-						ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b);
-						XlsSpace.scenes.Teleporters.Item i = Read((XlsSpace.scenes.Teleporters.Item)null, b);
-						ProtoBuf.ProtoReader.EndSubItem(f, b);
-						h.Add(i);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						XlsSpace.scenes.Teleporters.Item item = Read((XlsSpace.scenes.Teleporters.Item)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(e));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.scenes.Teleporters l = new XlsSpace.scenes.Teleporters();
-					ProtoBuf.ProtoReader.NoteObject(l, b);
-					a = l;
+					XlsSpace.scenes.Teleporters created = new XlsSpace.scenes.Teleporters();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// Fields 1 to 6 are all scalars. Zero ids and null or empty names are omitted, as in
 			/// Scenes.Item.
 			/// </summary>
-			private static void Write(XlsSpace.scenes.Teleporters.Item a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.scenes.Teleporters.Item obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.scenes.Teleporters.Item))
+				if (obj.GetType() != typeof(XlsSpace.scenes.Teleporters.Item))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Teleporters.Item), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.scenes.Teleporters.Item), obj.GetType());
 				}
-				int c = a.map_id;
-				if (c != 0)
+				int map_id = obj.map_id;
+				if (map_id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(c, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(map_id, writer);
 				}
-				string d = a.map_name;
-				if (d != null && !(d == ""))
+				string map_name = obj.map_name;
+				if (map_name != null && !(map_name == ""))
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-					ProtoBuf.ProtoWriter.WriteString(d, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(map_name, writer);
 				}
-				int e = a.pos_id;
-				if (e != 0)
+				int pos_id = obj.pos_id;
+				if (pos_id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(e, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(pos_id, writer);
 				}
-				int f = a.target_map_id;
-				if (f != 0)
+				int target_map_id = obj.target_map_id;
+				if (target_map_id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(f, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(target_map_id, writer);
 				}
-				string g = a.target_map_name;
-				if (g != null && !(g == ""))
+				string target_map_name = obj.target_map_name;
+				if (target_map_name != null && !(target_map_name == ""))
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-					ProtoBuf.ProtoWriter.WriteString(g, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(target_map_name, writer);
 				}
-				int h = a.newpos_id;
-				if (h != 0)
+				int newpos_id = obj.newpos_id;
+				if (newpos_id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(h, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(newpos_id, writer);
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
 			/// An unknown field number falls through to extension data, so newer data with extra
 			/// columns still loads and round-trips.
 			/// </summary>
-			private static XlsSpace.scenes.Teleporters.Item Read(XlsSpace.scenes.Teleporters.Item a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.scenes.Teleporters.Item Read(XlsSpace.scenes.Teleporters.Item obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
-				while ((c = b.ReadFieldHeader()) > 0)
+				int num;
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					int d;
-					if (c != 1)
+					int value;
+					if (num != 1)
 					{
-						string e;
-						if (c != 2)
+						string text;
+						if (num != 2)
 						{
-							if (c != 3)
+							if (num != 3)
 							{
-								if (c != 4)
+								if (num != 4)
 								{
-									if (c != 5)
+									if (num != 5)
 									{
-										if (c != 6)
+										if (num != 6)
 										{
-											if (a == null)
+											if (obj == null)
 											{
-												XlsSpace.scenes.Teleporters.Item n = new XlsSpace.scenes.Teleporters.Item();
-												ProtoBuf.ProtoReader.NoteObject(n, b);
-												a = n;
+												XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+												ProtoBuf.ProtoReader.NoteObject(created, reader);
+												obj = created;
 											}
-											b.AppendExtensionData((ProtoBuf.IExtensible)a);
+											reader.AppendExtensionData(obj);
 											continue;
 										}
-										if (a == null)
+										if (obj == null)
 										{
-											XlsSpace.scenes.Teleporters.Item l = new XlsSpace.scenes.Teleporters.Item();
-											ProtoBuf.ProtoReader.NoteObject(l, b);
-											a = l;
+											XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+											ProtoBuf.ProtoReader.NoteObject(created, reader);
+											obj = created;
 										}
-										d = b.ReadInt32();
-										a.newpos_id = d;
+										value = reader.ReadInt32();
+										obj.newpos_id = value;
 									}
 									else
 									{
-										if (a == null)
+										if (obj == null)
 										{
-											XlsSpace.scenes.Teleporters.Item k = new XlsSpace.scenes.Teleporters.Item();
-											ProtoBuf.ProtoReader.NoteObject(k, b);
-											a = k;
+											XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+											ProtoBuf.ProtoReader.NoteObject(created, reader);
+											obj = created;
 										}
-										e = b.ReadString();
-										if (e != null)
+										text = reader.ReadString();
+										if (text != null)
 										{
-											a.target_map_name = e;
+											obj.target_map_name = text;
 										}
 									}
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										XlsSpace.scenes.Teleporters.Item j = new XlsSpace.scenes.Teleporters.Item();
-										ProtoBuf.ProtoReader.NoteObject(j, b);
-										a = j;
+										XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+										ProtoBuf.ProtoReader.NoteObject(created, reader);
+										obj = created;
 									}
-									d = b.ReadInt32();
-									a.target_map_id = d;
+									value = reader.ReadInt32();
+									obj.target_map_id = value;
 								}
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									XlsSpace.scenes.Teleporters.Item i = new XlsSpace.scenes.Teleporters.Item();
-									ProtoBuf.ProtoReader.NoteObject(i, b);
-									a = i;
+									XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+									ProtoBuf.ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
-								d = b.ReadInt32();
-								a.pos_id = d;
+								value = reader.ReadInt32();
+								obj.pos_id = value;
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								XlsSpace.scenes.Teleporters.Item h = new XlsSpace.scenes.Teleporters.Item();
-								ProtoBuf.ProtoReader.NoteObject(h, b);
-								a = h;
+								XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+								ProtoBuf.ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
-							e = b.ReadString();
-							if (e != null)
+							text = reader.ReadString();
+							if (text != null)
 							{
-								a.map_name = e;
+								obj.map_name = text;
 							}
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.scenes.Teleporters.Item m = new XlsSpace.scenes.Teleporters.Item();
-							ProtoBuf.ProtoReader.NoteObject(m, b);
-							a = m;
+							XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						d = b.ReadInt32();
-						a.map_id = d;
+						value = reader.ReadInt32();
+						obj.map_id = value;
 					}
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.scenes.Teleporters.Item o = new XlsSpace.scenes.Teleporters.Item();
-					ProtoBuf.ProtoReader.NoteObject(o, b);
-					a = o;
+					XlsSpace.scenes.Teleporters.Item created = new XlsSpace.scenes.Teleporters.Item();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// Same outer layout as the other tables: a repeated field 1 of Signin.Item
 			/// sub-messages, then unknown fields.
 			/// </summary>
-			private static void Write(XlsSpace.signin.Signin a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.signin.Signin obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.signin.Signin))
+				if (obj.GetType() != typeof(XlsSpace.signin.Signin))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin), obj.GetType());
 				}
-				List<XlsSpace.signin.Signin.Item> f = a.datas;
-				if (f != null)
+				List<XlsSpace.signin.Signin.Item> list = obj.datas;
+				if (list != null)
 				{
-					foreach (XlsSpace.signin.Signin.Item g in f)
+					foreach (XlsSpace.signin.Signin.Item item in list)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(g, b);
-						Write(g, b);
-						ProtoBuf.ProtoWriter.EndSubItem(e, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+						Write(item, writer);
+						ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
 			/// Reads Signin with the same lazy creation and extension-data rules as Scenes.
 			/// </summary>
-			private static XlsSpace.signin.Signin Read(XlsSpace.signin.Signin a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.signin.Signin Read(XlsSpace.signin.Signin obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
-				while ((c = b.ReadFieldHeader()) > 0)
+				int num;
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					if (c != 1)
+					if (num != 1)
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.signin.Signin g = new XlsSpace.signin.Signin();
-							ProtoBuf.ProtoReader.NoteObject(g, b);
-							a = g;
+							XlsSpace.signin.Signin created = new XlsSpace.signin.Signin();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						b.AppendExtensionData((ProtoBuf.IExtensible)a);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
-					if (a == null)
+					if (obj == null)
 					{
-						XlsSpace.signin.Signin j = new XlsSpace.signin.Signin();
-						ProtoBuf.ProtoReader.NoteObject(j, b);
-						a = j;
+						XlsSpace.signin.Signin created = new XlsSpace.signin.Signin();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<XlsSpace.signin.Signin.Item> d = a.datas;
-					if (d == null)
+					List<XlsSpace.signin.Signin.Item> list = obj.datas;
+					if (list == null)
 					{
-						d = new List<XlsSpace.signin.Signin.Item>();
+						list = new List<XlsSpace.signin.Signin.Item>();
 					}
-					int e = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<XlsSpace.signin.Signin.Item> h = d;
-						ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b);
-						XlsSpace.signin.Signin.Item i = Read((XlsSpace.signin.Signin.Item)null, b);
-						ProtoBuf.ProtoReader.EndSubItem(f, b);
-						h.Add(i);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						XlsSpace.signin.Signin.Item item = Read((XlsSpace.signin.Signin.Item)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(e));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.signin.Signin l = new XlsSpace.signin.Signin();
-					ProtoBuf.ProtoReader.NoteObject(l, b);
-					a = l;
+					XlsSpace.signin.Signin created = new XlsSpace.signin.Signin();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// All five members are Int32 varints written only when nonzero. Negative values take
 			/// 10 bytes each.
 			/// </summary>
-			private static void Write(XlsSpace.signin.Signin.Item a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.signin.Signin.Item obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.signin.Signin.Item))
+				if (obj.GetType() != typeof(XlsSpace.signin.Signin.Item))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin.Item), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin.Item), obj.GetType());
 				}
-				int c = a.id;
-				if (c != 0)
+				int id = obj.id;
+				if (id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(c, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 				}
-				int d = a.day;
-				if (d != 0)
+				int day = obj.day;
+				if (day != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(d, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(day, writer);
 				}
-				int e = a.icon;
-				if (e != 0)
+				int icon = obj.icon;
+				if (icon != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(e, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
 				}
-				int f = a.sid;
-				if (f != 0)
+				int sid = obj.sid;
+				if (sid != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(f, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(sid, writer);
 				}
-				int g = a.amount;
-				if (g != 0)
+				int amount = obj.amount;
+				if (amount != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(g, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
 			/// An amount or day of 0 is never written, so after reading it is whatever the new Item
 			/// starts with.
 			/// </summary>
-			private static XlsSpace.signin.Signin.Item Read(XlsSpace.signin.Signin.Item a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.signin.Signin.Item Read(XlsSpace.signin.Signin.Item obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
-				while ((c = b.ReadFieldHeader()) > 0)
+				int num;
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					int d;
-					if (c != 1)
+					int value;
+					if (num != 1)
 					{
-						if (c != 2)
+						if (num != 2)
 						{
-							if (c != 3)
+							if (num != 3)
 							{
-								if (c != 4)
+								if (num != 4)
 								{
-									if (c != 5)
+									if (num != 5)
 									{
-										if (a == null)
+										if (obj == null)
 										{
-											XlsSpace.signin.Signin.Item j = new XlsSpace.signin.Signin.Item();
-											ProtoBuf.ProtoReader.NoteObject(j, b);
-											a = j;
+											XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+											ProtoBuf.ProtoReader.NoteObject(created, reader);
+											obj = created;
 										}
-										b.AppendExtensionData((ProtoBuf.IExtensible)a);
+										reader.AppendExtensionData(obj);
 										continue;
 									}
-									if (a == null)
+									if (obj == null)
 									{
-										XlsSpace.signin.Signin.Item i = new XlsSpace.signin.Signin.Item();
-										ProtoBuf.ProtoReader.NoteObject(i, b);
-										a = i;
+										XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+										ProtoBuf.ProtoReader.NoteObject(created, reader);
+										obj = created;
 									}
-									d = b.ReadInt32();
-									a.amount = d;
+									value = reader.ReadInt32();
+									obj.amount = value;
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
-										XlsSpace.signin.Signin.Item h = new XlsSpace.signin.Signin.Item();
-										ProtoBuf.ProtoReader.NoteObject(h, b);
-										a = h;
+										XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+										ProtoBuf.ProtoReader.NoteObject(created, reader);
+										obj = created;
 									}
-									d = b.ReadInt32();
-									a.sid = d;
+									value = reader.ReadInt32();
+									obj.sid = value;
 								}
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
-									XlsSpace.signin.Signin.Item g = new XlsSpace.signin.Signin.Item();
-									ProtoBuf.ProtoReader.NoteObject(g, b);
-									a = g;
+									XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+									ProtoBuf.ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
-								d = b.ReadInt32();
-								a.icon = d;
+								value = reader.ReadInt32();
+								obj.icon = value;
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
-								XlsSpace.signin.Signin.Item f = new XlsSpace.signin.Signin.Item();
-								ProtoBuf.ProtoReader.NoteObject(f, b);
-								a = f;
+								XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+								ProtoBuf.ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
-							d = b.ReadInt32();
-							a.day = d;
+							value = reader.ReadInt32();
+							obj.day = value;
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.signin.Signin.Item e = new XlsSpace.signin.Signin.Item();
-							ProtoBuf.ProtoReader.NoteObject(e, b);
-							a = e;
+							XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						d = b.ReadInt32();
-						a.id = d;
+						value = reader.ReadInt32();
+						obj.id = value;
 					}
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.signin.Signin.Item k = new XlsSpace.signin.Signin.Item();
-					ProtoBuf.ProtoReader.NoteObject(k, b);
-					a = k;
+					XlsSpace.signin.Signin.Item created = new XlsSpace.signin.Signin.Item();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// Same outer layout as Signin, but with Signin2.Item sub-messages.
 			/// </summary>
-			private static void Write(XlsSpace.signin.Signin2 a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.signin.Signin2 obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.signin.Signin2))
+				if (obj.GetType() != typeof(XlsSpace.signin.Signin2))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin2), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin2), obj.GetType());
 				}
-				List<XlsSpace.signin.Signin2.Item> f = a.datas;
-				if (f != null)
+				List<XlsSpace.signin.Signin2.Item> list = obj.datas;
+				if (list != null)
 				{
-					foreach (XlsSpace.signin.Signin2.Item g in f)
+					foreach (XlsSpace.signin.Signin2.Item item in list)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(g, b);
-						Write(g, b);
-						ProtoBuf.ProtoWriter.EndSubItem(e, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+						Write(item, writer);
+						ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 
 			/// <summary>
 			/// Reads Signin2 using the same pattern as Signin.
 			/// </summary>
-			private static XlsSpace.signin.Signin2 Read(XlsSpace.signin.Signin2 a,ProtoBuf.ProtoReader b)
+			private static XlsSpace.signin.Signin2 Read(XlsSpace.signin.Signin2 obj,ProtoBuf.ProtoReader reader)
 			{
-				int c;
-				while ((c = b.ReadFieldHeader()) > 0)
+				int num;
+				while ((num = reader.ReadFieldHeader()) > 0)
 				{
-					if (c != 1)
+					if (num != 1)
 					{
-						if (a == null)
+						if (obj == null)
 						{
-							XlsSpace.signin.Signin2 g = new XlsSpace.signin.Signin2();
-							ProtoBuf.ProtoReader.NoteObject(g, b);
-							a = g;
+							XlsSpace.signin.Signin2 created = new XlsSpace.signin.Signin2();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						b.AppendExtensionData((ProtoBuf.IExtensible)a);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
-					if (a == null)
+					if (obj == null)
 					{
-						XlsSpace.signin.Signin2 j = new XlsSpace.signin.Signin2();
-						ProtoBuf.ProtoReader.NoteObject(j, b);
-						a = j;
+						XlsSpace.signin.Signin2 created = new XlsSpace.signin.Signin2();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<XlsSpace.signin.Signin2.Item> d = a.datas;
-					if (d == null)
+					List<XlsSpace.signin.Signin2.Item> list = obj.datas;
+					if (list == null)
 					{
-						d = new List<XlsSpace.signin.Signin2.Item>();
+						list = new List<XlsSpace.signin.Signin2.Item>();
 					}
-					int e = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<XlsSpace.signin.Signin2.Item> h = d;
-						ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b);
-						XlsSpace.signin.Signin2.Item i = Read((XlsSpace.signin.Signin2.Item)null, b);
-						ProtoBuf.ProtoReader.EndSubItem(f, b);
-						h.Add(i);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+						XlsSpace.signin.Signin2.Item item = Read((XlsSpace.signin.Signin2.Item)null, reader);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(e));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
-				if (a == null)
+				if (obj == null)
 				{
-					XlsSpace.signin.Signin2 l = new XlsSpace.signin.Signin2();
-					ProtoBuf.ProtoReader.NoteObject(l, b);
-					a = l;
+					XlsSpace.signin.Signin2 created = new XlsSpace.signin.Signin2();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				return a;
+				return obj;
 			}
 		
 			/// <summary>
 			/// Writes id and day as scalars, then each extra entry as its own nested sub-message.
 			/// </summary>
-			private static void Write(XlsSpace.signin.Signin2.Item a,ProtoBuf.ProtoWriter b)
+			private static void Write(XlsSpace.signin.Signin2.Item obj,ProtoBuf.ProtoWriter writer)
 			{
-				if (((object)a).GetType() != (object)typeof(XlsSpace.signin.Signin2.Item))
+				if (obj.GetType() != typeof(XlsSpace.signin.Signin2.Item))
 				{
-					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin2.Item), ((object)a).GetType());
+					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(XlsSpace.signin.Signin2.Item), obj.GetType());
 				}
-				int f = a.id;
-				if (f != 0)
+				int id = obj.id;
+				if (id != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(f, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 				}
-				int g = a.day;
-				if (g != 0)
+				int day = obj.day;
+				if (day != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(g, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(day, writer);
 				}
-				List<XlsSpace.signin.Signin2.Item.Struct3> h = a.extra;
-				if (h != null)
+				List<XlsSpace.signin.Signin2.Item.Struct3> extra = obj.extra;
+				if (extra != null)
 				{
-					foreach (XlsSpace.signin.Signin2.Item.Struct3 i in h)
+					foreach (XlsSpace.signin.Signin2.Item.Struct3 item in extra)
 					{
 						// Each Struct3 is length-prefixed under field 3, one header per entry, so
 						// the list order is kept.
-						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(i, b);
-						Write(i, b);
-						ProtoBuf.ProtoWriter.EndSubItem(e, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+						Write(item, writer);
+						ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 				}
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 			}
 	}
