@@ -7,13 +7,13 @@ public sealed partial class DataMessageSerializer : global::ProtoBuf.Meta.TypeMo
     /// field seen. NoteObject registers each new object with the reader before any field is
     /// assigned to it.
     /// </summary>
-    private static global::XlsSpace.skill.Skill.Item Read(global::XlsSpace.skill.Skill.Item instance, global::ProtoBuf.ProtoReader r)
+    private static global::XlsSpace.skill.Skill.Item Read(global::XlsSpace.skill.Skill.Item obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
 			// ReadFieldHeader returns zero at the end of the stream or of the enclosing
 			// sub-message, which ends the loop. Fields may arrive in any order, and a scalar field
 			// seen twice keeps the later value.
-			while ((num = r.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
@@ -22,460 +22,460 @@ public sealed partial class DataMessageSerializer : global::ProtoBuf.Meta.TypeMo
 				// trip.
 				default:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance3 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance3, r);
-						instance = instance3;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				case 1:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance35 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance35, r);
-						instance = instance35;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.skill_id = r.ReadInt32();
+					obj.skill_id = reader.ReadInt32();
 					continue;
 				}
 				case 2:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance36 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance36, r);
-						instance = instance36;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string name = r.ReadString();
+					string value = reader.ReadString();
 					// A null result leaves the field at its current value rather than clearing it.
-					if (name != null)
+					if (value != null)
 					{
-						instance.name = name;
+						obj.name = value;
 					}
 					continue;
 				}
 				case 3:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance37 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance37, r);
-						instance = instance37;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string desc = r.ReadString();
-					if (desc != null)
+					string value = reader.ReadString();
+					if (value != null)
 					{
-						instance.desc = desc;
+						obj.desc = value;
 					}
 					continue;
 				}
 				case 4:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance38 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance38, r);
-						instance = instance38;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.icon = r.ReadInt32();
+					obj.icon = reader.ReadInt32();
 					continue;
 				}
 				case 5:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance39 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance39, r);
-						instance = instance39;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.handle_type = r.ReadInt32();
+					obj.handle_type = reader.ReadInt32();
 					continue;
 				}
 				case 6:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance40 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance40, r);
-						instance = instance40;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.cd = r.ReadSingle();
+					obj.cd = reader.ReadSingle();
 					continue;
 				}
 				case 7:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance41 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance41, r);
-						instance = instance41;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.judge_range = r.ReadSingle();
+					obj.judge_range = reader.ReadSingle();
 					continue;
 				}
 				case 8:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance42 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance42, r);
-						instance = instance42;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.damage_reduce = r.ReadInt32();
+					obj.damage_reduce = reader.ReadInt32();
 					continue;
 				}
 				case 9:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance43 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance43, r);
-						instance = instance43;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.open_lvl = r.ReadInt32();
+					obj.open_lvl = reader.ReadInt32();
 					continue;
 				}
 				case 10:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance44 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance44, r);
-						instance = instance44;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.init_lvl = r.ReadInt32();
+					obj.init_lvl = reader.ReadInt32();
 					continue;
 				}
 				case 11:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance45 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance45, r);
-						instance = instance45;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.atk_strategy = r.ReadInt32();
+					obj.atk_strategy = reader.ReadInt32();
 					continue;
 				}
 				case 12:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance46 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance46, r);
-						instance = instance46;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.def_strategy = r.ReadInt32();
+					obj.def_strategy = reader.ReadInt32();
 					continue;
 				}
 				case 13:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance47 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance47, r);
-						instance = instance47;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.is_replace = r.ReadInt32();
+					obj.is_replace = reader.ReadInt32();
 					continue;
 				}
 				case 14:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance48 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance48, r);
-						instance = instance48;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.is_normal_attack = r.ReadInt32();
+					obj.is_normal_attack = reader.ReadInt32();
 					continue;
 				}
 				case 15:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance49 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance49, r);
-						instance = instance49;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.ignore_condition = r.ReadInt32();
+					obj.ignore_condition = reader.ReadInt32();
 					continue;
 				}
 				case 16:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance50 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance50, r);
-						instance = instance50;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.show_pos = r.ReadInt32();
+					obj.show_pos = reader.ReadInt32();
 					continue;
 				}
 				case 17:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance51 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance51, r);
-						instance = instance51;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.ai_rate = r.ReadInt32();
+					obj.ai_rate = reader.ReadInt32();
 					continue;
 				}
 				case 18:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance52 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance52, r);
-						instance = instance52;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.use_buff = r.ReadInt32();
+					obj.use_buff = reader.ReadInt32();
 					continue;
 				}
 				case 19:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance53 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance53, r);
-						instance = instance53;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.use_skewing = r.ReadSingle();
+					obj.use_skewing = reader.ReadSingle();
 					continue;
 				}
 				case 20:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance54 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance54, r);
-						instance = instance54;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.use_in_range = r.ReadInt32();
+					obj.use_in_range = reader.ReadInt32();
 					continue;
 				}
 				case 21:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance55 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance55, r);
-						instance = instance55;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.shoot_type = r.ReadInt32();
+					obj.shoot_type = reader.ReadInt32();
 					continue;
 				}
 				case 22:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance56 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance56, r);
-						instance = instance56;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.camera_move = r.ReadInt32();
+					obj.camera_move = reader.ReadInt32();
 					continue;
 				}
 				case 23:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance57 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance57, r);
-						instance = instance57;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<float> item = instance.camera_offset;
-					if (item == null)
+					List<float> list = obj.camera_offset;
+					if (list == null)
 					{
-						item = new List<float>();
-						instance.camera_offset = item;
+						list = new List<float>();
+						obj.camera_offset = list;
 					}
 					// A repeated float may arrive packed, as one length-delimited block, or
 					// unpacked, as one Fixed32 field per value. Both forms are accepted, so data
 					// from either kind of writer reads the same.
-					if (r.WireType != global::ProtoBuf.WireType.String)
+					if (reader.WireType != global::ProtoBuf.WireType.String)
 					{
-						int field = r.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						// TryReadFieldHeader consumes the next header only when it carries the
 						// same field number. A run of unpacked values is gathered in one pass, and
 						// any other field ends the run and goes back to the outer switch.
 						do
 						{
-							item.Add(r.ReadSingle());
+							list.Add(reader.ReadSingle());
 						}
-						while (r.TryReadFieldHeader(field));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(r);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Every value inside a packed block is a 4-byte float, so a 12-byte block
 						// yields three entries. The loop stops when the block's bytes are used up.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, r))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, reader))
 						{
-							item.Add(r.ReadSingle());
+							list.Add(reader.ReadSingle());
 						}
-						global::ProtoBuf.ProtoReader.EndSubItem(token, r);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					}
 					continue;
 				}
 				case 24:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance29 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance29, r);
-						instance = instance29;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.camera_move_angle = r.ReadSingle();
+					obj.camera_move_angle = reader.ReadSingle();
 					continue;
 				}
 				case 25:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance30 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance30, r);
-						instance = instance30;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.camera_move_delay = r.ReadSingle();
+					obj.camera_move_delay = reader.ReadSingle();
 					continue;
 				}
 				case 26:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance31 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance31, r);
-						instance = instance31;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.fan_radis = r.ReadInt32();
+					obj.fan_radis = reader.ReadInt32();
 					continue;
 				}
 				case 27:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance32 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance32, r);
-						instance = instance32;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.fan_angle_max = r.ReadInt32();
+					obj.fan_angle_max = reader.ReadInt32();
 					continue;
 				}
 				case 28:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance33 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance33, r);
-						instance = instance33;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.fan_angle_min = r.ReadInt32();
+					obj.fan_angle_min = reader.ReadInt32();
 					continue;
 				}
 				case 29:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance34 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance34, r);
-						instance = instance34;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.fan_angle_reduce = r.ReadSingle();
+					obj.fan_angle_reduce = reader.ReadSingle();
 					continue;
 				}
 				case 30:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance28 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance28, r);
-						instance = instance28;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.fan_angle_shoot = r.ReadSingle();
+					obj.fan_angle_shoot = reader.ReadSingle();
 					continue;
 				}
 				case 31:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance27 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance27, r);
-						instance = instance27;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.rect_w = r.ReadSingle();
+					obj.rect_w = reader.ReadSingle();
 					continue;
 				}
 				case 32:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance26 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance26, r);
-						instance = instance26;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string rectPath = r.ReadString();
-					if (rectPath != null)
+					string value = reader.ReadString();
+					if (value != null)
 					{
-						instance.rect_path = rectPath;
+						obj.rect_path = value;
 					}
 					continue;
 				}
 				case 33:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance25 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance25, r);
-						instance = instance25;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.fan_angle_move = r.ReadSingle();
+					obj.fan_angle_move = reader.ReadSingle();
 					continue;
 				}
 				case 34:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance24 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance24, r);
-						instance = instance24;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string otherArgs = r.ReadString();
-					if (otherArgs != null)
+					string value = reader.ReadString();
+					if (value != null)
 					{
-						instance.other_args = otherArgs;
+						obj.other_args = value;
 					}
 					continue;
 				}
 				case 35:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance23 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance23, r);
-						instance = instance23;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.resume_ep = r.ReadInt32();
+					obj.resume_ep = reader.ReadInt32();
 					continue;
 				}
 				case 36:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skill.Item instance22 = new global::XlsSpace.skill.Skill.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance22, r);
-						instance = instance22;
+						global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string wartip = r.ReadString();
-					if (wartip != null)
+					string value = reader.ReadString();
+					if (value != null)
 					{
-						instance.wartip = wartip;
+						obj.wartip = value;
 					}
 					// Break leaves only the switch, and the loop goes on to the next field header
 					// just as continue would.
@@ -485,109 +485,107 @@ public sealed partial class DataMessageSerializer : global::ProtoBuf.Meta.TypeMo
 			}
 			// A message with no fields at all still yields a new object, so this method never
 			// returns null.
-			if (instance == null)
+			if (obj == null)
 			{
-				global::XlsSpace.skill.Skill.Item instance4 = new global::XlsSpace.skill.Skill.Item();
-				global::ProtoBuf.ProtoReader.NoteObject(instance4, r);
-				instance = instance4;
+				global::XlsSpace.skill.Skill.Item created = new global::XlsSpace.skill.Skill.Item();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return instance;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes the table as a sequence of rows under field 1, followed by any unknown fields
 		/// kept from reading.
 		/// </summary>
-		private static void Write(global::XlsSpace.skill.Skilldamage instance, global::ProtoBuf.ProtoWriter w)
+		private static void Write(global::XlsSpace.skill.Skilldamage obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact type is accepted, because this writer knows only the fields declared
 			// on it. A subclass raises an error here instead of being written without its extra
 			// members.
-			if (instance.GetType() != typeof(global::XlsSpace.skill.Skilldamage))
+			if (obj.GetType() != typeof(global::XlsSpace.skill.Skilldamage))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XlsSpace.skill.Skilldamage), instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XlsSpace.skill.Skilldamage), obj.GetType());
 			}
-			List<global::XlsSpace.skill.Skilldamage.Item> datas = instance.datas;
-			if (datas != null)
+			List<global::XlsSpace.skill.Skilldamage.Item> list = obj.datas;
+			if (list != null)
 			{
-				List<global::XlsSpace.skill.Skilldamage.Item>.Enumerator enumerator = datas.GetEnumerator();
+				List<global::XlsSpace.skill.Skilldamage.Item>.Enumerator enumerator = list.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
-					global::XlsSpace.skill.Skilldamage.Item current = enumerator.Current;
+					global::XlsSpace.skill.Skilldamage.Item item = enumerator.Current;
 					// Each row is its own length-delimited sub-message with a header of its own. A
 					// null or empty list writes nothing.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, w);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					// StartSubItem and EndSubItem bracket the nested write so that its byte length
 					// can be placed in front of it.
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, w);
-					global::XlsSpace.skill.Skilldamage.Item instance2 = current;
-					Write(instance2, w);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token, w);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Unknown fields captured on read are written after all known ones.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, w);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		
 		/// <summary>
 		/// Reads the table wrapper. Field 1 holds the rows, and anything else is kept as unknown
 		/// data.
 		/// </summary>
-		private static global::XlsSpace.skill.Skilldamage Read(global::XlsSpace.skill.Skilldamage instance, global::ProtoBuf.ProtoReader r)
+		private static global::XlsSpace.skill.Skilldamage Read(global::XlsSpace.skill.Skilldamage obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = r.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				default:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage instance2 = new global::XlsSpace.skill.Skilldamage();
-						global::ProtoBuf.ProtoReader.NoteObject(instance2, r);
-						instance = instance2;
+						global::XlsSpace.skill.Skilldamage created = new global::XlsSpace.skill.Skilldamage();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				case 1:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage instance3 = new global::XlsSpace.skill.Skilldamage();
-						global::ProtoBuf.ProtoReader.NoteObject(instance3, r);
-						instance = instance3;
+						global::XlsSpace.skill.Skilldamage created = new global::XlsSpace.skill.Skilldamage();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<global::XlsSpace.skill.Skilldamage.Item> datas = instance.datas;
-					if (datas == null)
+					List<global::XlsSpace.skill.Skilldamage.Item> list = obj.datas;
+					if (list == null)
 					{
-						datas = new List<global::XlsSpace.skill.Skilldamage.Item>();
+						list = new List<global::XlsSpace.skill.Skilldamage.Item>();
 					}
 					// Consecutive rows sharing field 1 are read in one run. Passing null to the
 					// nested Read makes each row a fresh object.
-					int field = r.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<global::XlsSpace.skill.Skilldamage.Item> obj = datas;
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(r);
-						global::XlsSpace.skill.Skilldamage.Item item = Read((global::XlsSpace.skill.Skilldamage.Item)null, r);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, r);
-						obj.Add(item);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::XlsSpace.skill.Skilldamage.Item item = Read((global::XlsSpace.skill.Skilldamage.Item)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (r.TryReadFieldHeader(field));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					// Break leaves only the switch, and the loop keeps reading headers.
 					break;
 				}
 				}
 			}
-			if (instance == null)
+			if (obj == null)
 			{
-				global::XlsSpace.skill.Skilldamage instance4 = new global::XlsSpace.skill.Skilldamage();
-				global::ProtoBuf.ProtoReader.NoteObject(instance4, r);
-				instance = instance4;
+				global::XlsSpace.skill.Skilldamage created = new global::XlsSpace.skill.Skilldamage();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return instance;
+			return obj;
 		}
 
 		/// <summary>
@@ -595,435 +593,433 @@ public sealed partial class DataMessageSerializer : global::ProtoBuf.Meta.TypeMo
 		/// are null or empty are left out, so a reader leaves those members at whatever a new
 		/// object starts with.
 		/// </summary>
-		private static void Write(global::XlsSpace.skill.Skilldamage.Item instance, global::ProtoBuf.ProtoWriter w)
+		private static void Write(global::XlsSpace.skill.Skilldamage.Item obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (instance.GetType() != typeof(global::XlsSpace.skill.Skilldamage.Item))
+			if (obj.GetType() != typeof(global::XlsSpace.skill.Skilldamage.Item))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XlsSpace.skill.Skilldamage.Item), instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XlsSpace.skill.Skilldamage.Item), obj.GetType());
 			}
-			int skillId = instance.skill_id;
+			int skillId = obj.skill_id;
 			if (skillId != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(skillId, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
 			}
-			int damageId = instance.damage_id;
+			int damageId = obj.damage_id;
 			if (damageId != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(damageId, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(damageId, writer);
 			}
-			int damageType = instance.damage_type;
+			int damageType = obj.damage_type;
 			if (damageType != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(damageType, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(damageType, writer);
 			}
-			int wudiTarget = instance.wudi_target;
+			int wudiTarget = obj.wudi_target;
 			if (wudiTarget != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(wudiTarget, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(wudiTarget, writer);
 			}
-			int deadTarget = instance.dead_target;
+			int deadTarget = obj.dead_target;
 			if (deadTarget != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(deadTarget, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(deadTarget, writer);
 			}
-			int yinshenTarget = instance.yinshen_target;
+			int yinshenTarget = obj.yinshen_target;
 			if (yinshenTarget != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(yinshenTarget, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(yinshenTarget, writer);
 			}
-			float damageDataRate = instance.damage_data_rate;
+			float damageDataRate = obj.damage_data_rate;
 			// The inequality also treats -0f as zero, so negative zero is dropped. NaN never
 			// equals zero and is always written.
 			if (damageDataRate != 0f)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, w);
-				global::ProtoBuf.ProtoWriter.WriteSingle(damageDataRate, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
+				global::ProtoBuf.ProtoWriter.WriteSingle(damageDataRate, writer);
 			}
-			string damageDataAdd = instance.damage_data_add;
+			string damageDataAdd = obj.damage_data_add;
 			// Null and empty strings are both omitted, so after a round trip they cannot be told
 			// apart.
 			if (damageDataAdd != null && damageDataAdd != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, w);
-				global::ProtoBuf.ProtoWriter.WriteString(damageDataAdd, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(damageDataAdd, writer);
 			}
-			string damageDataFinalRate = instance.damage_data_final_rate;
+			string damageDataFinalRate = obj.damage_data_final_rate;
 			if (damageDataFinalRate != null && damageDataFinalRate != "")
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, w);
-				global::ProtoBuf.ProtoWriter.WriteString(damageDataFinalRate, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.ProtoWriter.WriteString(damageDataFinalRate, writer);
 			}
 			// Each buff is a separate length-delimited sub-message under field 10, written in list
 			// order. A null list writes nothing.
-			List<global::XlsSpace.skill.Skilldamage.Item.Struct10> hitbuffList = instance.hitbuff_list;
+			List<global::XlsSpace.skill.Skilldamage.Item.Struct10> hitbuffList = obj.hitbuff_list;
 			if (hitbuffList != null)
 			{
 				List<global::XlsSpace.skill.Skilldamage.Item.Struct10>.Enumerator enumerator = hitbuffList.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
-					global::XlsSpace.skill.Skilldamage.Item.Struct10 current = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, w);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, w);
-					Write(current, w);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token, w);
+					global::XlsSpace.skill.Skilldamage.Item.Struct10 item = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			int breakLevel = instance.break_level;
+			int breakLevel = obj.break_level;
 			if (breakLevel != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(breakLevel, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(breakLevel, writer);
 			}
-			int hitbackLevel = instance.hitback_level;
+			int hitbackLevel = obj.hitback_level;
 			if (hitbackLevel != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(hitbackLevel, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(hitbackLevel, writer);
 			}
-			int targetNumLimit = instance.target_num_limit;
+			int targetNumLimit = obj.target_num_limit;
 			if (targetNumLimit != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(targetNumLimit, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(targetNumLimit, writer);
 			}
-			float damageHateRatio = instance.damage_hate_ratio;
+			float damageHateRatio = obj.damage_hate_ratio;
 			if (damageHateRatio != 0f)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, w);
-				global::ProtoBuf.ProtoWriter.WriteSingle(damageHateRatio, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, writer);
+				global::ProtoBuf.ProtoWriter.WriteSingle(damageHateRatio, writer);
 			}
-			List<global::XlsSpace.skill.Skilldamage.Item.Struct15> selfbuffList = instance.selfbuff_list;
+			List<global::XlsSpace.skill.Skilldamage.Item.Struct15> selfbuffList = obj.selfbuff_list;
 			if (selfbuffList != null)
 			{
-				List<global::XlsSpace.skill.Skilldamage.Item.Struct15>.Enumerator enumerator2 = selfbuffList.GetEnumerator();
-				while (enumerator2.MoveNext())
+				List<global::XlsSpace.skill.Skilldamage.Item.Struct15>.Enumerator enumerator = selfbuffList.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					global::XlsSpace.skill.Skilldamage.Item.Struct15 current2 = enumerator2.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, w);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current2, w);
-					Write(current2, w);
-					global::ProtoBuf.ProtoWriter.EndSubItem(token, w);
+					global::XlsSpace.skill.Skilldamage.Item.Struct15 item = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Target types are written unpacked, with one header and one varint per entry. The
 			// reader accepts this as well as the packed form. A negative entry takes ten bytes,
 			// because int32 is sign-extended to 64 bits as a varint.
-			List<int> targetType = instance.target_type;
+			List<int> targetType = obj.target_type;
 			if (targetType != null)
 			{
-				List<int>.Enumerator enumerator3 = targetType.GetEnumerator();
-				while (enumerator3.MoveNext())
+				List<int>.Enumerator enumerator = targetType.GetEnumerator();
+				while (enumerator.MoveNext())
 				{
-					int current3 = enumerator3.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, w);
-					global::ProtoBuf.ProtoWriter.WriteInt32(current3, w);
+					int item = enumerator.Current;
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+					global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, w);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Reads one damage entry. As with the skill row, the object is created on the first field,
 		/// and unknown fields are kept for writing back.
 		/// </summary>
-		private static global::XlsSpace.skill.Skilldamage.Item Read(global::XlsSpace.skill.Skilldamage.Item instance, global::ProtoBuf.ProtoReader r)
+		private static global::XlsSpace.skill.Skilldamage.Item Read(global::XlsSpace.skill.Skilldamage.Item obj, global::ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = r.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				default:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance30 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance30, r);
-						instance = instance30;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					r.AppendExtensionData(instance);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				case 1:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance31 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance31, r);
-						instance = instance31;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.skill_id = r.ReadInt32();
+					obj.skill_id = reader.ReadInt32();
 					continue;
 				}
 				case 2:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance32 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance32, r);
-						instance = instance32;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.damage_id = r.ReadInt32();
+					obj.damage_id = reader.ReadInt32();
 					continue;
 				}
 				case 3:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance33 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance33, r);
-						instance = instance33;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.damage_type = r.ReadInt32();
+					obj.damage_type = reader.ReadInt32();
 					continue;
 				}
 				case 4:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance34 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance34, r);
-						instance = instance34;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.wudi_target = r.ReadInt32();
+					obj.wudi_target = reader.ReadInt32();
 					continue;
 				}
 				case 5:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance35 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance35, r);
-						instance = instance35;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.dead_target = r.ReadInt32();
+					obj.dead_target = reader.ReadInt32();
 					continue;
 				}
 				case 6:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance36 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance36, r);
-						instance = instance36;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.yinshen_target = r.ReadInt32();
+					obj.yinshen_target = reader.ReadInt32();
 					continue;
 				}
 				case 7:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance37 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance37, r);
-						instance = instance37;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.damage_data_rate = r.ReadSingle();
+					obj.damage_data_rate = reader.ReadSingle();
 					continue;
 				}
 				case 8:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance38 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance38, r);
-						instance = instance38;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string damageDataAdd = r.ReadString();
-					if (damageDataAdd != null)
+					string value = reader.ReadString();
+					if (value != null)
 					{
-						instance.damage_data_add = damageDataAdd;
+						obj.damage_data_add = value;
 					}
 					continue;
 				}
 				case 9:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance39 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance39, r);
-						instance = instance39;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					string damageDataFinalRate = r.ReadString();
-					if (damageDataFinalRate != null)
+					string value = reader.ReadString();
+					if (value != null)
 					{
-						instance.damage_data_final_rate = damageDataFinalRate;
+						obj.damage_data_final_rate = value;
 					}
 					continue;
 				}
 				case 10:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance40 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance40, r);
-						instance = instance40;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<global::XlsSpace.skill.Skilldamage.Item.Struct10> hitbuffList = instance.hitbuff_list;
-					if (hitbuffList == null)
+					List<global::XlsSpace.skill.Skilldamage.Item.Struct10> list = obj.hitbuff_list;
+					if (list == null)
 					{
-						hitbuffList = new List<global::XlsSpace.skill.Skilldamage.Item.Struct10>();
+						list = new List<global::XlsSpace.skill.Skilldamage.Item.Struct10>();
 					}
 					// Consecutive buff entries under field 10 are read in one run, each into a new
 					// object, and list order follows the data.
-					int field = r.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<global::XlsSpace.skill.Skilldamage.Item.Struct10> obj = hitbuffList;
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(r);
-						global::XlsSpace.skill.Skilldamage.Item.Struct10 item = Read((global::XlsSpace.skill.Skilldamage.Item.Struct10)null, r);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, r);
-						obj.Add(item);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::XlsSpace.skill.Skilldamage.Item.Struct10 item = Read((global::XlsSpace.skill.Skilldamage.Item.Struct10)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (r.TryReadFieldHeader(field));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 11:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance28 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance28, r);
-						instance = instance28;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.break_level = r.ReadInt32();
+					obj.break_level = reader.ReadInt32();
 					continue;
 				}
 				case 12:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance29 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance29, r);
-						instance = instance29;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.hitback_level = r.ReadInt32();
+					obj.hitback_level = reader.ReadInt32();
 					continue;
 				}
 				case 13:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance27 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance27, r);
-						instance = instance27;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.target_num_limit = r.ReadInt32();
+					obj.target_num_limit = reader.ReadInt32();
 					continue;
 				}
 				case 14:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance26 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance26, r);
-						instance = instance26;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					instance.damage_hate_ratio = r.ReadSingle();
+					obj.damage_hate_ratio = reader.ReadSingle();
 					continue;
 				}
 				case 15:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance25 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance25, r);
-						instance = instance25;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<global::XlsSpace.skill.Skilldamage.Item.Struct15> selfbuffList = instance.selfbuff_list;
-					if (selfbuffList == null)
+					List<global::XlsSpace.skill.Skilldamage.Item.Struct15> list = obj.selfbuff_list;
+					if (list == null)
 					{
-						selfbuffList = new List<global::XlsSpace.skill.Skilldamage.Item.Struct15>();
+						list = new List<global::XlsSpace.skill.Skilldamage.Item.Struct15>();
 					}
 					// Self buffs follow the same pattern under field 15, each read into a new
 					// object.
-					int field = r.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<global::XlsSpace.skill.Skilldamage.Item.Struct15> obj = selfbuffList;
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(r);
-						global::XlsSpace.skill.Skilldamage.Item.Struct15 item = Read((global::XlsSpace.skill.Skilldamage.Item.Struct15)null, r);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, r);
-						obj.Add(item);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::XlsSpace.skill.Skilldamage.Item.Struct15 item = Read((global::XlsSpace.skill.Skilldamage.Item.Struct15)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
 					}
-					while (r.TryReadFieldHeader(field));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 16:
 				{
-					if (instance == null)
+					if (obj == null)
 					{
-						global::XlsSpace.skill.Skilldamage.Item instance2 = new global::XlsSpace.skill.Skilldamage.Item();
-						global::ProtoBuf.ProtoReader.NoteObject(instance2, r);
-						instance = instance2;
+						global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<int> targetType = instance.target_type;
-					if (targetType == null)
+					List<int> list = obj.target_type;
+					if (list == null)
 					{
-						targetType = new List<int>();
+						list = new List<int>();
 					}
 					// This uses the same dual form as the float list, but packed entries here are
 					// varints of varying width. For example, values 1 and 300 take 1 and 2 bytes,
 					// giving a 3-byte block.
-					if (r.WireType != global::ProtoBuf.WireType.String)
+					if (reader.WireType != global::ProtoBuf.WireType.String)
 					{
-						int field = r.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							targetType.Add(r.ReadInt32());
+							list.Add(reader.ReadInt32());
 						}
-						while (r.TryReadFieldHeader(field));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(r);
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, r))
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
-							targetType.Add(r.ReadInt32());
+							list.Add(reader.ReadInt32());
 						}
-						global::ProtoBuf.ProtoReader.EndSubItem(token, r);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					}
 					continue;
 				}
 				}
 			}
-			if (instance == null)
+			if (obj == null)
 			{
-				global::XlsSpace.skill.Skilldamage.Item instance4 = new global::XlsSpace.skill.Skilldamage.Item();
-				global::ProtoBuf.ProtoReader.NoteObject(instance4, r);
-				instance = instance4;
+				global::XlsSpace.skill.Skilldamage.Item created = new global::XlsSpace.skill.Skilldamage.Item();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return instance;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes one buff reference. A zero id or ratio is omitted, so an entry with both at zero
 		/// becomes an empty sub-message that still counts as one list element when read back.
 		/// </summary>
-		private static void Write(global::XlsSpace.skill.Skilldamage.Item.Struct10 instance, global::ProtoBuf.ProtoWriter w)
+		private static void Write(global::XlsSpace.skill.Skilldamage.Item.Struct10 obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if (instance.GetType() != typeof(global::XlsSpace.skill.Skilldamage.Item.Struct10))
+			if (obj.GetType() != typeof(global::XlsSpace.skill.Skilldamage.Item.Struct10))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XlsSpace.skill.Skilldamage.Item.Struct10), instance.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XlsSpace.skill.Skilldamage.Item.Struct10), obj.GetType());
 			}
-			int id = instance.id;
+			int id = obj.id;
 			if (id != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(id, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 			}
-			int ratio = instance.ratio;
+			int ratio = obj.ratio;
 			if (ratio != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, w);
-				global::ProtoBuf.ProtoWriter.WriteInt32(ratio, w);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(ratio, writer);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, w);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 }
